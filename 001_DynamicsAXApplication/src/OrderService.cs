@@ -183,9 +183,9 @@ public class OrderService : XppObjectBase
 
 					if( ( response.ErrorMessages().elements() > 0 ) )
 					{
-						throw XppExceptions.Throw( (int) Microsoft.Dynamics.Ax.Xpp.Exception.Error );
+						throw XppExceptions.Throw( (int) Microsoft.Dynamics.Ax.Xpp.XppExceptions.Exception.Error );
 					}
-					response.OrderNumber(salesTable.SalesId);
+					response.OrderNumber(salesTable.SalesId, false);
 
 					PredefinedFunctions.ttscommit();
 				}
@@ -357,7 +357,7 @@ public class OrderService : XppObjectBase
                     (! EqualHelper.Equal(inventTable, (XppObjectBase)null)) &&
                     (defaultPrice != salesLine.SalesPrice))
                 {
-                    PriceAcceptanceConfigModel lowerPriceAcceptanceConfig = _request.UpperPriceAcceptanceConfig();
+                    PriceAcceptanceConfigModel lowerPriceAcceptanceConfig = _request.LowerPriceAcceptanceConfig();
                     PriceAcceptanceConfigModel upperPriceAcceptanceConfig = _request.UpperPriceAcceptanceConfig();
                     bool useErpPrice = true;
 

@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application
 
     /// <summary>Class <c>PriceAcceptanceConfigModel</c> for the Model Price Acceptance Configuration.</summary>
     [CompilerTypeAttribute(CompilerElementType.Class)]
+    [System.Runtime.Serialization.DataContractAttribute]
     public class PriceAcceptanceConfigModel : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

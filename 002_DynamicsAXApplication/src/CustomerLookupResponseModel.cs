@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
-        public virtual string Code([In] string code, [In, DefaultParameterValue(true)] bool a_IsParmDefault)
+        public virtual string Code([In, Optional] string code, [In, Optional, DefaultParameterValue(true)] bool a_IsParmDefault)
         {
             if (a_IsParmDefault)
             {
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
-        public virtual string Description([In] string description, [In, DefaultParameterValue(true)] bool a_IsParmDefault)
+        public virtual string Description([In, Optional] string description, [In, Optional, DefaultParameterValue(true)] bool a_IsParmDefault)
         {
             if (a_IsParmDefault)
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.Code(value);
+                this.Code(value, false);
             }
         }
 
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.Description(value);
+                this.Description(value, false);
             }
         }
         [System.Runtime.Serialization.OnDeserializing()]

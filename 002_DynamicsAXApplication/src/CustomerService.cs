@@ -137,8 +137,8 @@ namespace Dynamics.AX.Application
                     if (count >= low && count <= high)
                     {
                         res = new CustomerLookupResponseModel();
-                        res.Code(_custTable.AccountNum);
-                        res.Description(_dirPartyTable.Name);
+                        res.Code(_custTable.AccountNum, false);
+                        res.Description(_dirPartyTable.Name, false);
                         results.addEnd(res);
                     }
                     count++;
@@ -146,10 +146,10 @@ namespace Dynamics.AX.Application
 
                 // Create a new LookupSearchResponse instance
                 lookupSearchResponse = new LookupSearchResponseModel();
-                lookupSearchResponse.PageSize(@params.PageSize());
-                lookupSearchResponse.Page(@params.Page());
-                lookupSearchResponse.Total(count);
-                lookupSearchResponse.Items(results);
+                lookupSearchResponse.PageSize(@params.PageSize(), false);
+                lookupSearchResponse.Page(@params.Page(), false);
+                lookupSearchResponse.Total(count, false);
+                lookupSearchResponse.Items(results, false);
 
                 impl_return = lookupSearchResponse;
 

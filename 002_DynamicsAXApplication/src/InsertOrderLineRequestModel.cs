@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         {
             set
             {
-                lineFields(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<ReflectionAssignmentModel>(value, Types.Class));
+                lineFields(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<ReflectionAssignmentModel>(value, Types.Class), false);
             }
 
             get
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "ReflectionAssignmentModel")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.List lineFields([In] Microsoft.Dynamics.Ax.Xpp.List lineFields, [In] [DefaultParameterValue(true)] bool _getSelfValue)
+        public virtual Microsoft.Dynamics.Ax.Xpp.List lineFields([In, Optional] Microsoft.Dynamics.Ax.Xpp.List lineFields, [In] [Optional] [DefaultParameterValue(true)] bool _getSelfValue)
         {
             if (_getSelfValue)
             {

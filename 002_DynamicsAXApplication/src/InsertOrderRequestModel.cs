@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.HeaderFields(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.HeaderFields(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection(value, Microsoft.Dynamics.Ax.Xpp.Types.Class), false);
             }
         }
 
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.Lines(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.Lines(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection(value, Microsoft.Dynamics.Ax.Xpp.Types.Class), false);
             }
         }
 
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.UpperPriceAcceptanceConfig(value);
+                this.UpperPriceAcceptanceConfig(value, false);
             }
         }
 
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.LowerPriceAcceptanceConfig(value);
+                this.LowerPriceAcceptanceConfig(value, false);
             }
         }
 

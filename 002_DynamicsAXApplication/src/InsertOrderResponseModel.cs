@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [DataMemberAttribute]
-        public virtual List ErrorMessages([In] List errorMessages, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
+        public virtual List ErrorMessages([In, Optional] List errorMessages, [In] [Optional] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
             if (useCurrentValue)
             {
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [DataMemberAttribute]
-        public virtual List InfoMessages([In] List infoMessages, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
+        public virtual List InfoMessages([In, Optional] List infoMessages, [In] [Optional] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
             if (useCurrentValue)
             {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [DataMemberAttribute]
-        public virtual string OrderNumber([In] string orderNumber, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
+        public virtual string OrderNumber([In, Optional] string orderNumber, [In] [Optional] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
             if (useCurrentValue)
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.ErrorMessages(List.DotNetCollectionToXppCollection<object>(value, Types.AnyType));
+                this.ErrorMessages(List.DotNetCollectionToXppCollection<object>(value, Types.AnyType), false);
             }
         }
 
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.InfoMessages(List.DotNetCollectionToXppCollection<object>(value, Types.AnyType));
+                this.InfoMessages(List.DotNetCollectionToXppCollection<object>(value, Types.AnyType), false);
             }
         }
 
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.OrderNumber(value);
+                this.OrderNumber(value, false);
             }
         }
 

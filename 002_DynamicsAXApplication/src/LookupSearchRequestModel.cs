@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [DataContract]
     [Attributes.DataContract]
-    public class LookupSearchRequestModel
+    public class LookupSearchRequestModel : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
         // Fields
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
 
 
         [Attributes.DataMember]
-        public virtual int PageSize(int pageSize, bool useCurrent = true)
+        public virtual int PageSize(int pageSize = 0, bool useCurrent = true)
         {
             // With useCurrent true, the argument is discarded and the stored value is kept, so
             // PageSize(5) returns the current size, not 5. Pass false to store a value.
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         }
 
         [Attributes.DataMember]
-        public virtual int Page(int page, bool useCurrent = true)
+        public virtual int Page(int page = 0, bool useCurrent = true)
         {
             if (useCurrent)
             {
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
         }
 
         [Attributes.DataMember]
-        public virtual string SearchTerm(string searchTerm, bool useCurrent = true)
+        public virtual string SearchTerm(string searchTerm = null, bool useCurrent = true)
         {
             if (useCurrent)
             {

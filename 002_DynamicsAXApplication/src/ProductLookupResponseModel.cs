@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
         [AxAttributes.DataMember]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual string Code([In] string code, [In][DefaultParameterValue(true)] bool useDefault)
+        public virtual string Code([In, Optional] string code, [In][Optional][DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
         [AxAttributes.DataMember]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual string Description([In] string description, [In][DefaultParameterValue(true)] bool useDefault)
+        public virtual string Description([In, Optional] string description, [In][Optional][DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
         [AxAttributes.DataMember]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual string Type([In] string type, [In][DefaultParameterValue(true)] bool useDefault)
+        public virtual string Type([In, Optional] string type, [In][Optional][DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                Code(value);
+                Code(value, false);
             }
         }
 
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                Description(value);
+                Description(value, false);
             }
         }
 
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                Type(value);
+                Type(value, false);
             }
         }
     }

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember()]
-        public virtual string CustomerCode( [In] string customerCode, [In][DefaultParameterValue(true)] bool @as)
+        public virtual string CustomerCode( [In, Optional] string customerCode, [In][Optional][DefaultParameterValue(true)] bool @as)
         {
             if (@as) customerCode = _customerCode;
             try
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod()]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember()]
-        public virtual string ProductCode( [In] string productCode, [In][DefaultParameterValue(true)] bool @as)
+        public virtual string ProductCode( [In, Optional] string productCode, [In][Optional][DefaultParameterValue(true)] bool @as)
         {
             if (@as) productCode = _productCode;
             try
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember()]
-        public virtual decimal Quantity( [In] decimal quantity, [In][DefaultParameterValue(true)] bool @as)
+        public virtual decimal Quantity( [In, Optional] decimal quantity, [In][Optional][DefaultParameterValue(true)] bool @as)
         {
             if (@as) quantity = _quantity;
             try
@@ -341,12 +341,12 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = @"CustomerCode")]
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        public virtual string __k_CustomerCode { get { return this.CustomerCode(); } set { this.CustomerCode(value); } }
+        public virtual string __k_CustomerCode { get { return this.CustomerCode(); } set { this.CustomerCode(value, false); } }
         [System.Runtime.Serialization.DataMember(Name = @"ProductCode")]
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        public virtual string __k_ProductCode { get { return this.ProductCode(); } set { this.ProductCode(value); } }
+        public virtual string __k_ProductCode { get { return this.ProductCode(); } set { this.ProductCode(value, false); } }
         [System.Runtime.Serialization.DataMember(Name = @"Quantity")]
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        public virtual decimal __k_Quantity { get { return this.Quantity(); } set { this.Quantity(value); } }
+        public virtual decimal __k_Quantity { get { return this.Quantity(); } set { this.Quantity(value, false); } }
     }
 }

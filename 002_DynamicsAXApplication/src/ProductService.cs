@@ -214,27 +214,27 @@ namespace Dynamics.AX.Application
                     if (num >= num2 && num <= num3)
                     {
                         ProductLookupResponseModel model = new ProductLookupResponseModel();
-                        model.Code(this.inventTable.ItemId);
+                        model.Code(this.inventTable.ItemId, false);
                         // GetConcreteTable gives the derived product record, whose subtype and
                         // display name are used. Item "A100" yields a description of "(A100) "
                         // followed by the product name.
-                        model.Type(PredefinedFunctions.Enum2Str(((EcoResProduct)this.ecoResProduct.GetConcreteTable()).productSubtype()));
+                        model.Type(PredefinedFunctions.Enum2Str(((EcoResProduct)this.ecoResProduct.GetConcreteTable()).productSubtype()), false);
                         model.Description(
                                 PlusHelper.Plus(
                                     PlusHelper.Plus(
                                         PlusHelper.Plus("(", 
                                         this.inventTable.ItemId),
                                         ") "),
-                                    ((EcoResProduct)this.ecoResProduct.GetConcreteTable()).displayProductName()));
+                                    ((EcoResProduct)this.ecoResProduct.GetConcreteTable()).displayProductName()), false);
                         list.addEnd(model);
                     }
                     ++num;
                 }
                 LookupSearchResponseModel model2 = new LookupSearchResponseModel();
-                model2.PageSize(@params.PageSize());
-                model2.Page(@params.Page());
-                model2.Total(num);
-                model2.Items(list);
+                model2.PageSize(@params.PageSize(), false);
+                model2.Page(@params.Page(), false);
+                model2.Total(num, false);
+                model2.Items(list, false);
                 LookupSearchResponseModel_1 = model2;
                 // The post delegate sees the built response and may replace both it and the
                 // request; the replaced response is the one returned.
@@ -362,9 +362,9 @@ namespace Dynamics.AX.Application
                         ProductLookupResponseModel model = new ProductLookupResponseModel();
                         // Code is the variant's display number. The description is that number, "
                         // : " and the concrete product's name, for example "A100-RED : Red chair".
-                        model.Code(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber);
-                        model.Type("Variant");
-                        model.Description(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber + " : " + ((EcoResProduct)this.ecoResProductVariant.GetConcreteTable()).displayProductName());
+                        model.Code(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber, false);
+                        model.Type("Variant", false);
+                        model.Description(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber + " : " + ((EcoResProduct)this.ecoResProductVariant.GetConcreteTable()).displayProductName(), false);
                         list.addEnd(model);
                     }
                     ++num;
@@ -372,10 +372,10 @@ namespace Dynamics.AX.Application
 
 
                 LookupSearchResponseModel model2 = new LookupSearchResponseModel();
-                model2.PageSize(@params.PageSize());
-                model2.Page(@params.Page());
-                model2.Total(num);
-                model2.Items(list);
+                model2.PageSize(@params.PageSize(), false);
+                model2.Page(@params.Page(), false);
+                model2.Total(num, false);
+                model2.Items(list, false);
                 LookupSearchResponseModel_1 = model2;
 
                 if (!(Equals(ei, null)))
@@ -549,9 +549,9 @@ namespace Dynamics.AX.Application
                     ProductPriceLookupResponseModel model = new ProductPriceLookupResponseModel();
                     // Positions 1, 2 and 3 of the container fill ItemPrice, ItemUOM and Discount,
                     // each converted to a real.
-                    model.ItemPrice(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 1)));
-                    model.ItemUOM(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 2)));
-                    model.Discount(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 3)));
+                    model.ItemPrice(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 1)), false);
+                    model.ItemUOM(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 2)), false);
+                    model.Discount(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 3)), false);
                     ProductPriceLookupResponseModel_1 = model;
                 }
                 if (!(Equals(ek, null)))

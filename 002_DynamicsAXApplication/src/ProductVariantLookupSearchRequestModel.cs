@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [DataMemberAttribute]
-        public virtual string MasterItemId([In] string masterItemId, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
+        public virtual string MasterItemId([In, Optional] string masterItemId, [In] [Optional] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
             if (useCurrentValue)
             {
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.MasterItemId(value);
+                this.MasterItemId(value, false);
             }
         }
 
