@@ -9,6 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]
+    [System.Runtime.Serialization.DataContractAttribute]
     public partial class InsertOrderLineRequestModel : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -15,6 +15,7 @@ using System.CodeDom.Compiler;
 namespace Dynamics.AX.Application
 {
     [CompilerType(default(CompilerElementType))]
+    [DataContract]
     public partial class ProductPriceLookupRequestModel : XppObjectBase
     {
         private string _customerCode;

@@ -52,7 +52,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             MethodInfo method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .First(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length >= args.Length);
-            object[] all = method.GetParameters().Select((p, i) => i < args.Length ? args[i] : p.DefaultValue).ToArray();
+            object[] all = method.GetParameters().Select((p, i) => i < args.Length ? args[i]
+                : p.HasDefaultValue ? p.DefaultValue : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
             return method.Invoke(target, all);
         }
 
