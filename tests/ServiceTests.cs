@@ -55,9 +55,9 @@ public class ServiceTests
         Assert.Equal(0, Variants("D0001", "").__k_Total);
     }
 
-    private static ProductPriceLookupResponseModel Price(string code, string customer, decimal qty)
+    private static ProductPriceLookupResponseModel Price(string code, string customer, decimal qty, ProductService service = null)
     {
-        return new ProductService().ProductPriceLookup(new ProductPriceLookupRequestModel { __k_ProductCode = code, __k_CustomerCode = customer, __k_Quantity = qty });
+        return (service ?? new ProductService()).ProductPriceLookup(new ProductPriceLookupRequestModel { __k_ProductCode = code, __k_CustomerCode = customer, __k_Quantity = qty });
     }
 
     [Fact]
@@ -69,6 +69,10 @@ public class ServiceTests
         Assert.Equal(19m, Price("T-SHIRT-RED-M", "US-003", 1).__k_ItemPrice);
         Assert.Equal(35m, Price("D0001", "US-003", 1).__k_ItemPrice);
         Assert.Null(Price("NOPE", "US-001", 1));
+        Assert.Equal(140m, Price("CHAIR", "US-002", 1).__k_ItemPrice);
+        ProductService reused = new ProductService();
+        Price("T-SHIRT-RED-M", "US-003", 1, reused);
+        Assert.Equal(35m, Price("D0001", "US-003", 1, reused).__k_ItemPrice);
     }
 
     private static ReflectionAssignmentModel F(string location, string value) { return new ReflectionAssignmentModel { __k_Location = location, __k_Value = value }; }

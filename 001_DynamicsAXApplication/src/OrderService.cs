@@ -376,7 +376,7 @@ public class OrderService : XppObjectBase
 
                     if(defaultPrice > salesLine.SalesPrice)
                     {
-                        if(lowerPriceAcceptanceConfig.PriceAcceptanceAmount() >= (defaultPrice - salesLine.SalesPrice) &&
+                        if(lowerPriceAcceptanceConfig.PriceAcceptanceAmount() >= (defaultPrice - salesLine.SalesPrice) && salesLine.SalesPrice != 0 &&
                             lowerPriceAcceptanceConfig.PriceAcceptancePercentage() >= ((defaultPrice / salesLine.SalesPrice)*100 - 100))
                         {
                             _currentLineCanOverridePrice = true;

@@ -447,6 +447,8 @@ namespace Dynamics.AX.Application
                 // Starts as an empty dimension and only gains the combination's values when a
                 // variant matches.
                 InventDim inventDim = new InventDim();
+                // Starts with no item, so an item from an earlier call is not priced again.
+                this.inventTable = new InventTable();
                 ecoResProductVariant.Search(this.ecoResProductVariant.__tablehandle());
                 FieldList fields = new FieldList();
                 int num = EcoResDistinctProductVariant.__k_ProductMaster_ID;
@@ -512,8 +514,7 @@ namespace Dynamics.AX.Application
                     // findOrCreate turns the filled fields into a stored dimension record, so the
                     // price lookup receives a record with an id.
                     inventDim = InventDim.findOrCreate(inventDim);
-                    // Reads the UnitId of the first InventTableModule row for the item. The filter
-                    // is on ItemId alone, so the row found first supplies the unit.
+                    // Reads the UnitId of the item's sales InventTableModule row.
                     module.Find(module.__tablehandle());
                     FieldList list2 = new FieldList();
                     int num5 = InventTableModule.__k_UnitId_ID;
@@ -523,9 +524,15 @@ namespace Dynamics.AX.Application
                     InventTableModule module1 = module;
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(module1, InventTableModule.__k_ItemId_ID), 
-                            new valueNode(inventTable.ItemId), 
-                            18), 
+                            PredefinedFunctions.newBinNode(
+                                PredefinedFunctions.newFieldExpr(module1, InventTableModule.__k_ItemId_ID), 
+                                new valueNode(inventTable.ItemId), 
+                                18), 
+                            PredefinedFunctions.newBinNode(
+                                PredefinedFunctions.newFieldExpr(module1, InventTableModule.__k_ModuleType_ID), 
+                                new valueNode(ModuleInventPurchSales.Sales), 
+                                18), 
+                            13), 
                         module);
                     module.EndFind();
 

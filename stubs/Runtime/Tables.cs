@@ -104,6 +104,7 @@ namespace Dynamics.AX.Application
         {
             PriceDiscTable row = Database.Rows(typeof(PriceDiscTable)).Cast<PriceDiscTable>()
                 .Where(p => PredefinedFunctions.Same(p.ItemRelation, ItemId) && p.QuantityAmountFrom <= qty
+                    && (string.IsNullOrEmpty(p.UnitId) || PredefinedFunctions.Same(p.UnitId, unit))
                     && (p.AccountCode == PriceDiscPartyCodeType.All || (p.AccountCode == PriceDiscPartyCodeType.Table && PredefinedFunctions.Same(p.AccountRelation, custAccount))))
                 .OrderBy(p => p.AccountCode == PriceDiscPartyCodeType.Table ? 0 : 1).ThenByDescending(p => p.QuantityAmountFrom)
                 .FirstOrDefault();
@@ -129,6 +130,7 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_ItemId_ID = Dict.Id("ItemId");
         public static readonly int __k_UnitId_ID = Dict.Id("UnitId");
+        public static readonly int __k_ModuleType_ID = Dict.Id("ModuleType");
         public string ItemId { get; set; }
         public ModuleInventPurchSales ModuleType { get; set; }
         public string UnitId { get; set; }
@@ -141,6 +143,7 @@ namespace Dynamics.AX.Application
         public string ItemRelation { get; set; }
         public PriceDiscPartyCodeType AccountCode { get; set; }
         public string AccountRelation { get; set; }
+        public string UnitId { get; set; }
         public decimal QuantityAmountFrom { get; set; }
         public decimal Amount { get; set; }
         public decimal PriceUnit { get; set; }
