@@ -30,16 +30,15 @@ namespace Dynamics.AX.Application
         private EcoResProduct ecoResProduct;
         private EcoResDistinctProductVariant ecoResProductVariant;
         /// <summary>
-        /// Event delegates: ef and eg are invoked around the item search, eh and ei around the
-        /// variant search, ej and ek around the price lookup. Each is invoked only when it is
-        /// non-null.
+        /// Event delegates, invoked before and after the item search, the variant search and the
+        /// price lookup. Each is invoked only when it is non-null.
         /// </summary>
-        public static XppPrePostDelegate ef;
-        public static XppPrePostDelegate eg;
-        public static XppPrePostDelegate eh;
-        public static XppPrePostDelegate ei;
-        public static XppPrePostDelegate ej;
-        public static XppPrePostDelegate ek;
+        public static XppPrePostDelegate ProductLookupPreHandler;
+        public static XppPrePostDelegate ProductLookupPostHandler;
+        public static XppPrePostDelegate ProductVariantLookupPreHandler;
+        public static XppPrePostDelegate ProductVariantLookupPostHandler;
+        public static XppPrePostDelegate ProductPriceLookupPreHandler;
+        public static XppPrePostDelegate ProductPriceLookupPostHandler;
         /// <summary>
         /// One stack per entry point, created on first use. Each call pushes its own frame holding
         /// the next handler index, so nested or reentrant calls on this instance keep separate
@@ -98,7 +97,7 @@ namespace Dynamics.AX.Application
             this.productLookupChain.Push(0);
             try
             {
-                return ProductServiceCoCHelper.ia(this, @params);
+                return ProductServiceCoCHelper.InvokeProductLookup(this, @params);
             }
             finally
             {
@@ -111,10 +110,10 @@ namespace Dynamics.AX.Application
         /// wrapped search term and a product type test, then pages over the rows while counting
         /// every match for Total.
         /// </summary>
-        public LookupSearchResponseModel eo(LookupSearchRequestModel @params)
+        public LookupSearchResponseModel ProductLookupCore(LookupSearchRequestModel @params)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            LookupSearchResponseModel LookupSearchResponseModel_1;
+            LookupSearchResponseModel result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
@@ -122,85 +121,76 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.ProductService::ProductLookup", 
                     59);
                 // args is created only when a pre or post delegate exists. The post block below is
-                // reached only when eg is set, and that also forces creation here, so args is
-                // never null there.
-                if (!(Equals(ef, null)) || !(Equals(eg, null)))
+                // reached only when ProductLookupPostHandler is set, and that also forces creation
+                // here, so args is never null there.
+                if (!(Equals(ProductLookupPreHandler, null)) || !(Equals(ProductLookupPostHandler, null)))
                 {
                     args = new XppPrePostArgs(this);
-                    if (!(Equals(ef, null)))
+                    if (!(Equals(ProductLookupPreHandler, null)))
                     {
                         args.addArg("params", @params);
-                        ef.Invoke(args);
+                        ProductLookupPreHandler.Invoke(args);
                         // The pre delegate may swap the request, so paging and the term are read
                         // from the returned value, not the caller's.
                         @params = (LookupSearchRequestModel)args.getArg("params");
                     }
                 }
-                int num = 0;
+                int count = 0;
                 // Zero-based row window for the page: Page 2 with PageSize 10 gives rows 10 to 19.
                 // Page 0 gives -PageSize to -1, and PageSize 0 gives 0 to -1, so neither adds any
                 // row. A null request throws here.
-                int num2 = (@params.Page() - 1) * @params.PageSize();
-                int num3 = (@params.Page() * @params.PageSize()) - 1;
+                int low = (@params.Page() - 1) * @params.PageSize();
+                int high = (@params.Page() * @params.PageSize()) - 1;
 
                 // Wraps the term in asterisks, so "AB" becomes "*AB*" and can match anywhere
                 // inside the field.
-                var SearchTerm = "*" + PlusHelper.Plus(@params.SearchTerm(), "*");
+                var searchPattern = "*" + PlusHelper.Plus(@params.SearchTerm(), "*");
                 List list = new List(Types.Class);
 
                 this.inventTable.Search(this.inventTable.__tablehandle());
-                FieldList list2 = new FieldList();
-                int ItemId_fieldid = InventTable.__k_ItemId_ID;
-                list2.Add(ItemId_fieldid, 0);
-                int NameAlias_fieldid = InventTable.__k_NameAlias_ID;
-                list2.Add(NameAlias_fieldid, 0);
-                this.inventTable.AggregationList(list2);
+                FieldList itemFields = new FieldList();
+                itemFields.Add(InventTable.__k_ItemId_ID, 0);
+                itemFields.Add(InventTable.__k_NameAlias_ID, 0);
+                this.inventTable.AggregationList(itemFields);
                 // EcoResProduct is joined into the InventTable search. The where tree below links
                 // the two through InventTable.Product and the product's RecId.
                 this.ecoResProduct.Join(0, this.inventTable, this.ecoResProduct.__tablehandle());
-                FieldList list3 = new FieldList();
-                int InstanceRelationType_fieldid = EcoResProduct.__k_InstanceRelationType_ID;
-                list3.Add(InstanceRelationType_fieldid, 0);
-                this.ecoResProduct.AggregationList(list3);
-                InventTable table = this.inventTable;
-                fieldExpr expr = PredefinedFunctions.newFieldExpr(table, InventTable.__k_Product_ID);
-                EcoResProduct product2 = this.ecoResProduct;
-                binNode expr2 = PredefinedFunctions.newBinNode(
-                    expr, 
-                    PredefinedFunctions.newFieldExpr(product2, PredefinedFunctions.Fieldname2id(product2.__tablehandle(), "RecId")), 
+                FieldList productFields = new FieldList();
+                productFields.Add(EcoResProduct.__k_InstanceRelationType_ID, 0);
+                this.ecoResProduct.AggregationList(productFields);
+                fieldExpr productField = PredefinedFunctions.newFieldExpr(this.inventTable, InventTable.__k_Product_ID);
+                binNode productJoin = PredefinedFunctions.newBinNode(
+                    productField, 
+                    PredefinedFunctions.newFieldExpr(this.ecoResProduct, PredefinedFunctions.Fieldname2id(this.ecoResProduct.__tablehandle(), "RecId")), 
                     18);
-                InventTable table2 = this.inventTable;
-                binNode node2 = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(table2, InventTable.__k_ItemId_ID), 
-                    new valueNode(SearchTerm), 
+                binNode itemIdLike = PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(this.inventTable, InventTable.__k_ItemId_ID), 
+                    new valueNode(searchPattern), 
                     22);
-                InventTable table3 = this.inventTable;
                 // Combines the join link with a node that holds the ItemId and NameAlias pattern
                 // tests, so the one term is tried against both the item number and the alias.
-                binNode node3 = PredefinedFunctions.newBinNode(
-                    expr2, 
-                    PredefinedFunctions.newBinNode(node2, 
+                binNode joinAndTerm = PredefinedFunctions.newBinNode(
+                    productJoin, 
+                    PredefinedFunctions.newBinNode(itemIdLike, 
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(table3, InventTable.__k_NameAlias_ID), 
-                        new valueNode(SearchTerm), 
+                        PredefinedFunctions.newFieldExpr(this.inventTable, InventTable.__k_NameAlias_ID), 
+                        new valueNode(searchPattern), 
                         22), 
                     14), 
                     13);
-                EcoResProduct product3 = this.ecoResProduct;
                 // Adds tests of InstanceRelationType against the product master and distinct
                 // product table ids. These are attached to the same where clause on the
                 // EcoResProduct buffer.
-                binNode node5 = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(product3, EcoResProduct.__k_InstanceRelationType_ID), 
+                binNode isMaster = PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(this.ecoResProduct, EcoResProduct.__k_InstanceRelationType_ID), 
                     new valueNode(EcoResProductMaster.__k_EcoResProductMasterId), 
                     18);
-                EcoResProduct product4 = this.ecoResProduct;
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        node3, 
-                        PredefinedFunctions.newBinNode(node5, 
+                        joinAndTerm, 
+                        PredefinedFunctions.newBinNode(isMaster, 
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(product4, EcoResProduct.__k_InstanceRelationType_ID), 
+                            PredefinedFunctions.newFieldExpr(this.ecoResProduct, EcoResProduct.__k_InstanceRelationType_ID), 
                             new valueNode(EcoResDistinctProduct.__k_EcoResDistinctProductId), 
                             18), 
                         14), 
@@ -211,7 +201,7 @@ namespace Dynamics.AX.Application
                 // earlier rows.
                 while (this.inventTable.NextRec())
                 {
-                    if (num >= num2 && num <= num3)
+                    if (count >= low && count <= high)
                     {
                         ProductLookupResponseModel model = new ProductLookupResponseModel();
                         model.Code(this.inventTable.ItemId, false);
@@ -228,24 +218,24 @@ namespace Dynamics.AX.Application
                                     ((EcoResProduct)this.ecoResProduct.GetConcreteTable()).displayProductName()), false);
                         list.addEnd(model);
                     }
-                    ++num;
+                    ++count;
                 }
-                LookupSearchResponseModel model2 = new LookupSearchResponseModel();
-                model2.PageSize(@params.PageSize(), false);
-                model2.Page(@params.Page(), false);
-                model2.Total(num, false);
-                model2.Items(list, false);
-                LookupSearchResponseModel_1 = model2;
+                LookupSearchResponseModel response = new LookupSearchResponseModel();
+                response.PageSize(@params.PageSize(), false);
+                response.Page(@params.Page(), false);
+                response.Total(count, false);
+                response.Items(list, false);
+                result = response;
                 // The post delegate sees the built response and may replace both it and the
                 // request; the replaced response is the one returned.
-                if (!(Equals(eg, null)))
+                if (!(Equals(ProductLookupPostHandler, null)))
                 {
                     args.setArg("params", @params);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(LookupSearchResponseModel_1);
-                    eg.Invoke(args);
+                    args.setReturnValue(result);
+                    ProductLookupPostHandler.Invoke(args);
                     @params = (LookupSearchRequestModel)args.getArg("params");
-                    LookupSearchResponseModel_1 = (LookupSearchResponseModel)args.getReturnValue();
+                    result = (LookupSearchResponseModel)args.getReturnValue();
                 }
             }
             finally
@@ -257,7 +247,7 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.ProductService::ProductLookup", 
                     59);
             }
-            return LookupSearchResponseModel_1;
+            return result;
         }
 
         public virtual LookupSearchResponseModel ProductVariantLookup(ProductVariantLookupSearchRequestModel @params)
@@ -270,7 +260,7 @@ namespace Dynamics.AX.Application
             this.productVariantLookupChain.Push(0);
             try
             {
-                return ProductServiceCoCHelper.ib(this, @params);
+                return ProductServiceCoCHelper.InvokeProductVariantLookup(this, @params);
             }
             finally
             {
@@ -283,10 +273,10 @@ namespace Dynamics.AX.Application
         /// master's variants joined to InventDimCombination, filtered by the wrapped display number
         /// pattern and paged the same way as the item search.
         /// </summary>
-        public LookupSearchResponseModel ep(ProductVariantLookupSearchRequestModel @params)
+        public LookupSearchResponseModel ProductVariantLookupCore(ProductVariantLookupSearchRequestModel @params)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            LookupSearchResponseModel LookupSearchResponseModel_1;
+            LookupSearchResponseModel result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
@@ -294,62 +284,56 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.ProductService::ProductVariantLookup", 
                     109);
 
-                // As in the item search, args exists whenever the post block runs, because ei
-                // being set forces its creation here.
-                if (!(Equals(eh, null)) || !(Equals(ei, null)))
+                // As in the item search, args exists whenever the post block runs, because
+                // ProductVariantLookupPostHandler being set forces its creation here.
+                if (!(Equals(ProductVariantLookupPreHandler, null)) || !(Equals(ProductVariantLookupPostHandler, null)))
                 {
                     args = new XppPrePostArgs(this);
-                    if (!(Equals(eh, null)))
+                    if (!(Equals(ProductVariantLookupPreHandler, null)))
                     {
                         args.addArg("params", @params);
-                        eh.Invoke(args);
+                        ProductVariantLookupPreHandler.Invoke(args);
                         @params = (ProductVariantLookupSearchRequestModel)args.getArg("params");
                     }
                 }
-                int num = 0;
+                int count = 0;
                 // Same zero-based window: Page 3 with PageSize 5 gives rows 10 to 14.
-                int num2 = (@params.Page() - 1) * @params.PageSize();
-                int num3 = (@params.Page() * @params.PageSize()) - 1;
-                var SearchTerm = "*" + PlusHelper.Plus(@params.SearchTerm(), "*");
+                int low = (@params.Page() - 1) * @params.PageSize();
+                int high = (@params.Page() * @params.PageSize()) - 1;
+                var searchPattern = "*" + PlusHelper.Plus(@params.SearchTerm(), "*");
                 List list = new List(Types.Class);
                 // Overwrites the shared ecoResProduct field with the master record. Only its RecId
                 // is used below, as the value compared with each variant's ProductMaster.
                 this.ecoResProduct = EcoResProduct.findByProductNumber(@params.MasterItemId());
-                long MasterItemId = this.ecoResProduct.RecId;
+                long masterRecId = this.ecoResProduct.RecId;
                 this.ecoResProductVariant.Search(this.ecoResProductVariant.__tablehandle());
                 FieldList selection = new FieldList();
-                int DisplayProductNumber_fieldid = EcoResProduct.__k_DisplayProductNumber_ID;
-                selection.Add(DisplayProductNumber_fieldid, 0);
-                int SearchName_fieldid = EcoResProduct.__k_SearchName_ID;
-                selection.Add(SearchName_fieldid, 0);
+                selection.Add(EcoResProduct.__k_DisplayProductNumber_ID, 0);
+                selection.Add(EcoResProduct.__k_SearchName_ID, 0);
                 this.ecoResProductVariant.AggregationList(selection);
                 // InventDimCombination is joined to the variant buffer and carries the where
                 // clause. The tree compares DistinctProductVariant with the variant RecId and
                 // ProductMaster with the master RecId, and tests DisplayProductNumber against the
                 // pattern.
                 this.inventDimCombination.Join(0, this.ecoResProductVariant, this.inventDimCombination.__tablehandle());
-                InventDimCombination combination = this.inventDimCombination;
-                fieldExpr expr = PredefinedFunctions.newFieldExpr(combination, InventDimCombination.__k_DistinctProductVariant_ID);
-                EcoResDistinctProductVariant variant = this.ecoResProductVariant;
-                binNode node = PredefinedFunctions.newBinNode(
-                    expr, 
-                    PredefinedFunctions.newFieldExpr(variant, PredefinedFunctions.Fieldname2id(variant.__tablehandle(), "RecId")), 
+                fieldExpr variantField = PredefinedFunctions.newFieldExpr(this.inventDimCombination, InventDimCombination.__k_DistinctProductVariant_ID);
+                binNode variantJoin = PredefinedFunctions.newBinNode(
+                    variantField, 
+                    PredefinedFunctions.newFieldExpr(this.ecoResProductVariant, PredefinedFunctions.Fieldname2id(this.ecoResProductVariant.__tablehandle(), "RecId")), 
                     18);
-                EcoResDistinctProductVariant variant2 = this.ecoResProductVariant;
-                binNode node2 = PredefinedFunctions.newBinNode(
-                    node, 
+                binNode joinAndMaster = PredefinedFunctions.newBinNode(
+                    variantJoin, 
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(variant2, EcoResDistinctProductVariant.__k_ProductMaster_ID), 
-                        new valueNode(MasterItemId), 
+                        PredefinedFunctions.newFieldExpr(this.ecoResProductVariant, EcoResDistinctProductVariant.__k_ProductMaster_ID), 
+                        new valueNode(masterRecId), 
                         18), 
                     13);
-                EcoResDistinctProductVariant variant4 = this.ecoResProductVariant;
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        node2, 
+                        joinAndMaster, 
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(variant4, EcoResProduct.__k_DisplayProductNumber_ID), 
-                            new valueNode(SearchTerm), 
+                            PredefinedFunctions.newFieldExpr(this.ecoResProductVariant, EcoResProduct.__k_DisplayProductNumber_ID), 
+                            new valueNode(searchPattern), 
                             22), 
                         13), 
                     this.inventDimCombination);
@@ -357,35 +341,35 @@ namespace Dynamics.AX.Application
                 // become response items.
                 while (this.ecoResProductVariant.NextRec())
                 {
-                    if (num >= num2 && num <= num3)
+                    if (count >= low && count <= high)
                     {
                         ProductLookupResponseModel model = new ProductLookupResponseModel();
                         // Code is the variant's display number. The description is that number, "
                         // : " and the concrete product's name, for example "A100-RED : Red chair".
-                        model.Code(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber, false);
+                        model.Code(this.ecoResProductVariant.DisplayProductNumber, false);
                         model.Type("Variant", false);
-                        model.Description(((EcoResProduct)this.ecoResProductVariant).DisplayProductNumber + " : " + ((EcoResProduct)this.ecoResProductVariant.GetConcreteTable()).displayProductName(), false);
+                        model.Description(this.ecoResProductVariant.DisplayProductNumber + " : " + ((EcoResProduct)this.ecoResProductVariant.GetConcreteTable()).displayProductName(), false);
                         list.addEnd(model);
                     }
-                    ++num;
+                    ++count;
                 }
 
 
-                LookupSearchResponseModel model2 = new LookupSearchResponseModel();
-                model2.PageSize(@params.PageSize(), false);
-                model2.Page(@params.Page(), false);
-                model2.Total(num, false);
-                model2.Items(list, false);
-                LookupSearchResponseModel_1 = model2;
+                LookupSearchResponseModel response = new LookupSearchResponseModel();
+                response.PageSize(@params.PageSize(), false);
+                response.Page(@params.Page(), false);
+                response.Total(count, false);
+                response.Items(list, false);
+                result = response;
 
-                if (!(Equals(ei, null)))
+                if (!(Equals(ProductVariantLookupPostHandler, null)))
                 {
                     args.setArg("params", @params);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(LookupSearchResponseModel_1);
-                    ei.Invoke(args);
+                    args.setReturnValue(result);
+                    ProductVariantLookupPostHandler.Invoke(args);
                     @params = (ProductVariantLookupSearchRequestModel)args.getArg("params");
-                    LookupSearchResponseModel_1 = (LookupSearchResponseModel)args.getReturnValue();
+                    result = (LookupSearchResponseModel)args.getReturnValue();
                 }
             }
             finally
@@ -395,7 +379,7 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.ProductService::ProductVariantLookup", 
                     109);
             }
-            return LookupSearchResponseModel_1;
+            return result;
         }
 
         public virtual ProductPriceLookupResponseModel ProductPriceLookup(ProductPriceLookupRequestModel @params)
@@ -408,7 +392,7 @@ namespace Dynamics.AX.Application
             this.productPriceLookupChain.Push(0);
             try
             {
-                return ProductServiceCoCHelper.ic(this, @params);
+                return ProductServiceCoCHelper.InvokeProductPriceLookup(this, @params);
             }
             finally
             {
@@ -423,24 +407,24 @@ namespace Dynamics.AX.Application
         /// for price, unit and discount. The result is null when no item is found, unless the post
         /// delegate substitutes one.
         /// </summary>
-        public ProductPriceLookupResponseModel eq(
+        public ProductPriceLookupResponseModel ProductPriceLookupCore(
             ProductPriceLookupRequestModel @params)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            ProductPriceLookupResponseModel ProductPriceLookupResponseModel_1;
+            ProductPriceLookupResponseModel result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/Lucy\\AxClass_ProductService.xpp", 
                     "Dynamics.AX.Application.ProductService::ProductPriceLookup", 
                     193);
-                if (!(Equals(ej, null)) || !(Equals(ek, null)))
+                if (!(Equals(ProductPriceLookupPreHandler, null)) || !(Equals(ProductPriceLookupPostHandler, null)))
                 {
                     args = new XppPrePostArgs(this);
-                    if (!(Equals(ej, null)))
+                    if (!(Equals(ProductPriceLookupPreHandler, null)))
                     {
                         args.addArg("params", @params);
-                        ej.Invoke(args);
+                        ProductPriceLookupPreHandler.Invoke(args);
                         @params = (ProductPriceLookupRequestModel)args.getArg("params");
                     }
                 }
@@ -451,17 +435,14 @@ namespace Dynamics.AX.Application
                 this.inventTable = new InventTable();
                 ecoResProductVariant.Search(this.ecoResProductVariant.__tablehandle());
                 FieldList fields = new FieldList();
-                int num = EcoResDistinctProductVariant.__k_ProductMaster_ID;
-                fields.Add(num, 0);
-                int num2 = PredefinedFunctions.Fieldname2id(this.ecoResProductVariant.__tablehandle(), "RecId");
-                fields.Add(num2, 0);
+                fields.Add(EcoResDistinctProductVariant.__k_ProductMaster_ID, 0);
+                fields.Add(PredefinedFunctions.Fieldname2id(this.ecoResProductVariant.__tablehandle(), "RecId"), 0);
                 this.ecoResProductVariant.AggregationList(fields);
-                EcoResDistinctProductVariant variant = this.ecoResProductVariant;
                 // Fetches a variant whose display number is compared with the code as given;
                 // unlike the two searches, the code is not wrapped in asterisks.
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(variant, EcoResProduct.__k_DisplayProductNumber_ID), 
+                        PredefinedFunctions.newFieldExpr(this.ecoResProductVariant, EcoResProduct.__k_DisplayProductNumber_ID), 
                         new valueNode(@params.ProductCode()), 
                         18), 
                     this.ecoResProductVariant);
@@ -489,7 +470,7 @@ namespace Dynamics.AX.Application
                 // below still runs and may replace it.
                 if (EqualHelper.Equal(this.inventTable, (XppObjectBase)null))
                 {
-                    ProductPriceLookupResponseModel_1 = null;
+                    result = null;
                 }
                 else
                 {
@@ -498,15 +479,13 @@ namespace Dynamics.AX.Application
                     // the InventSiteId length.
                     InventItemOrderSetupType type = ExtensibleEnumValues.InventItemOrderSetupType_Values.Invent;
                     InventTableModule module = new InventTableModule();
-                    InventDim dim = inventDim;
-                    object[] parameters = new object[] { inventDim.InventSiteId, inventTable };
-                    dim.InventSiteId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(inventTable.inventItemOrderSetupMap(type).GetMapTable().MakeReflectionCall("inventSiteId", parameters)), "InventSiteId");
-                    InventDim dim2 = inventDim;
-                    object[] objArray2 = new object[] { inventDim.InventLocationId, inventTable, inventDim.InventSiteId };
+                    object[] siteParameters = new object[] { inventDim.InventSiteId, inventTable };
+                    inventDim.InventSiteId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(inventTable.inventItemOrderSetupMap(type).GetMapTable().MakeReflectionCall("inventSiteId", siteParameters)), "InventSiteId");
+                    object[] warehouseParameters = new object[] { inventDim.InventLocationId, inventTable, inventDim.InventSiteId };
                     // Warehouse comes second. Its order setup is keyed on the inventDimId of a
                     // dimension that already carries the site found above, and that site is also
                     // passed to the call, so the two steps cannot swap.
-                    dim2.InventLocationId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(inventTable.inventItemOrderSetupMap(type, InventDim.findOrCreate(inventDim).inventDimId).GetMapTable().MakeReflectionCall("inventLocationId", objArray2)), "InventLocationId");
+                    inventDim.InventLocationId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(inventTable.inventItemOrderSetupMap(type, InventDim.findOrCreate(inventDim).inventDimId).GetMapTable().MakeReflectionCall("inventLocationId", warehouseParameters)), "InventLocationId");
                     // Configuration comes from the item's standard configuration and replaces any
                     // taken from the variant. Dimension fields other than site, warehouse and
                     // configuration keep the variant's values.
@@ -516,20 +495,18 @@ namespace Dynamics.AX.Application
                     inventDim = InventDim.findOrCreate(inventDim);
                     // Reads the UnitId of the item's sales InventTableModule row.
                     module.Find(module.__tablehandle());
-                    FieldList list2 = new FieldList();
-                    int num5 = InventTableModule.__k_UnitId_ID;
-                    list2.Add(num5, 0);
-                    module.AggregationList(list2);
+                    FieldList unitFields = new FieldList();
+                    unitFields.Add(InventTableModule.__k_UnitId_ID, 0);
+                    module.AggregationList(unitFields);
                     module.FirstOnly();
-                    InventTableModule module1 = module;
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(module1, InventTableModule.__k_ItemId_ID), 
+                                PredefinedFunctions.newFieldExpr(module, InventTableModule.__k_ItemId_ID), 
                                 new valueNode(inventTable.ItemId), 
                                 18), 
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(module1, InventTableModule.__k_ModuleType_ID), 
+                                PredefinedFunctions.newFieldExpr(module, InventTableModule.__k_ModuleType_ID), 
                                 new valueNode(ModuleInventPurchSales.Sales), 
                                 18), 
                             13), 
@@ -544,7 +521,7 @@ namespace Dynamics.AX.Application
                     // using the dimension, the requested quantity, the unit, the customer and the
                     // accounting currency of the current company's ledger. The answer is a
                     // container that is read by position below.
-                    object[] objArray3 = inventTable.salesPriceAgreement(
+                    object[] agreement = inventTable.salesPriceAgreement(
                         DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()),
                         inventDim,
                         @params.Quantity(),
@@ -556,19 +533,19 @@ namespace Dynamics.AX.Application
                     ProductPriceLookupResponseModel model = new ProductPriceLookupResponseModel();
                     // Positions 1, 2 and 3 of the container fill ItemPrice, ItemUOM and Discount,
                     // each converted to a real.
-                    model.ItemPrice(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 1)), false);
-                    model.ItemUOM(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 2)), false);
-                    model.Discount(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(objArray3, 3)), false);
-                    ProductPriceLookupResponseModel_1 = model;
+                    model.ItemPrice(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(agreement, 1)), false);
+                    model.ItemUOM(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(agreement, 2)), false);
+                    model.Discount(CastHelper.ObjectToReal(PredefinedFunctions.qpeek(agreement, 3)), false);
+                    result = model;
                 }
-                if (!(Equals(ek, null)))
+                if (!(Equals(ProductPriceLookupPostHandler, null)))
                 {
                     args.setArg("params", @params);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(ProductPriceLookupResponseModel_1);
-                    ek.Invoke(args);
+                    args.setReturnValue(result);
+                    ProductPriceLookupPostHandler.Invoke(args);
                     @params = (ProductPriceLookupRequestModel)args.getArg("params");
-                    ProductPriceLookupResponseModel_1 = (ProductPriceLookupResponseModel)args.getReturnValue();
+                    result = (ProductPriceLookupResponseModel)args.getReturnValue();
                 }
             }
             finally
@@ -578,7 +555,7 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.ProductService::ProductPriceLookup", 
                     193);
             }
-            return ProductPriceLookupResponseModel_1;
+            return result;
         }
         /// <summary>
         /// Debugger-only view of the extension classes attached to this object; RootHidden shows
@@ -616,125 +593,126 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Calls the next handler that applies to this instance or, when none is left, the base
-            /// search eo. The stack top holds the next index to try, and handlers whose type
-            /// doesn't apply are skipped. The top is set past the chosen handler before it runs, so
+            /// search ProductLookupCore. The stack top holds the next index to try, and handlers whose
+            /// type doesn't apply are skipped. The top is set past the chosen handler before it runs, so
             /// a later pass in the same frame continues with the one after it. With handlers for
             /// types A and B and an instance of B only, index 0 is skipped and handler 1 runs with
             /// the top set to 2.
             /// </summary>
-            public static LookupSearchResponseModel ia(ProductService instance, LookupSearchRequestModel arg0)
+            public static LookupSearchResponseModel InvokeProductLookup(ProductService instance, LookupSearchRequestModel arg0)
             {
                 Stack<int> stack = instance.productLookupChain;
                 // With no frame, or no handler list, the base method runs directly.
                 if ((stack != null) && (ProductLookupList != null) && (stack.Count != 0))
                 {
-                    int num = stack.Peek();
-                    if (num < ProductLookupList.Count)
+                    int index = stack.Peek();
+                    if (index < ProductLookupList.Count)
                     {
-                        while (num < ProductLookupTypeList.Count && !AppliesTo(instance, ProductLookupTypeList[num]))
+                        while (index < ProductLookupTypeList.Count && !AppliesTo(instance, ProductLookupTypeList[index]))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < ProductLookupList.Count)
+                        if (index < ProductLookupList.Count)
                         {
-                            ProductLookupBaseHandler handler = ProductLookupList[num];
+                            ProductLookupBaseHandler handler = ProductLookupList[index];
                             stack.Pop();
-                            stack.Push(num + 1);
+                            stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
                         }
                         // No applicable handler is left, so the scanned index is stored and the
                         // base method runs.
                         stack.Pop();
-                        stack.Push(num);
+                        stack.Push(index);
                     }
                 }
-                return instance.eo(arg0);
+                return instance.ProductLookupCore(arg0);
             }
 
             /// <summary>
-            /// Same walk as ia over the variant handlers and the variant stack, falling through to
-            /// ep.
+            /// Same walk as InvokeProductLookup over the variant handlers and the variant stack,
+            /// falling through to ProductVariantLookupCore.
             /// </summary>
-            public static LookupSearchResponseModel ib(
+            public static LookupSearchResponseModel InvokeProductVariantLookup(
                 ProductService instance, 
                 ProductVariantLookupSearchRequestModel arg0)
             {
                 Stack<int> stack = instance.productVariantLookupChain;
                 if ((stack != null) && (ProductVariantLookupList != null) && (stack.Count != 0))
                 {
-                    int num = stack.Peek();
-                    if (num < ProductVariantLookupList.Count)
+                    int index = stack.Peek();
+                    if (index < ProductVariantLookupList.Count)
                     {
-                        while (num < ProductVariantLookupTypeList.Count && !AppliesTo(instance, ProductVariantLookupTypeList[num]))
+                        while (index < ProductVariantLookupTypeList.Count && !AppliesTo(instance, ProductVariantLookupTypeList[index]))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < ProductVariantLookupList.Count)
+                        if (index < ProductVariantLookupList.Count)
                         {
-                            ProductVariantLookupBaseHandler handler = ProductVariantLookupList[num];
+                            ProductVariantLookupBaseHandler handler = ProductVariantLookupList[index];
                             stack.Pop();
-                            stack.Push(num + 1);
+                            stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
                         }
                         stack.Pop();
-                        stack.Push(num);
+                        stack.Push(index);
                     }
                 }
-                return instance.ep(arg0);
+                return instance.ProductVariantLookupCore(arg0);
             }
 
             /// <summary>
-            /// Same walk as ia over the price handlers and the price stack, falling through to eq.
+            /// Same walk as InvokeProductLookup over the price handlers and the price stack, falling
+            /// through to ProductPriceLookupCore.
             /// </summary>
-            public static ProductPriceLookupResponseModel ic(
+            public static ProductPriceLookupResponseModel InvokeProductPriceLookup(
                 ProductService instance, 
                 ProductPriceLookupRequestModel arg0)
             {
                 Stack<int> stack = instance.productPriceLookupChain;
                 if ((stack != null) && (ProductPriceLookupList != null) && (stack.Count != 0))
                 {
-                    int num = stack.Peek();
-                    if (num < ProductPriceLookupList.Count)
+                    int index = stack.Peek();
+                    if (index < ProductPriceLookupList.Count)
                     {
-                        while (num < ProductPriceLookupTypeList.Count && !AppliesTo(instance, ProductPriceLookupTypeList[num]))
+                        while (index < ProductPriceLookupTypeList.Count && !AppliesTo(instance, ProductPriceLookupTypeList[index]))
                         {
-                            num++;
+                            index++;
                         }
-                        if (num < ProductPriceLookupList.Count)
+                        if (index < ProductPriceLookupList.Count)
                         {
-                            ProductPriceLookupBaseHandler handler = ProductPriceLookupList[num];
+                            ProductPriceLookupBaseHandler handler = ProductPriceLookupList[index];
                             stack.Pop();
-                            stack.Push(num + 1);
+                            stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
                         }
                         stack.Pop();
-                        stack.Push(num);
+                        stack.Push(index);
                     }
                 }
-                return instance.eq(arg0);
+                return instance.ProductPriceLookupCore(arg0);
             }
         }
 
         /// <summary>
         /// Item search handler signature: it receives the service instance and the request and
-        /// returns the response, matching what ia invokes.
+        /// returns the response, matching what InvokeProductLookup invokes.
         /// </summary>
         public delegate LookupSearchResponseModel ProductLookupBaseHandler(
-            ProductService p0, 
-            LookupSearchRequestModel p1);
+            ProductService instance, 
+            LookupSearchRequestModel @params);
 
         /// <summary>
-        /// Price lookup handler signature, matching what ic invokes.
+        /// Price lookup handler signature, matching what InvokeProductPriceLookup invokes.
         /// </summary>
         public delegate ProductPriceLookupResponseModel ProductPriceLookupBaseHandler(
-            ProductService p0, 
-            ProductPriceLookupRequestModel p1);
+            ProductService instance, 
+            ProductPriceLookupRequestModel @params);
 
         /// <summary>
-        /// Variant search handler signature, matching what ib invokes.
+        /// Variant search handler signature, matching what InvokeProductVariantLookup invokes.
         /// </summary>
         public delegate LookupSearchResponseModel ProductVariantLookupBaseHandler(
-            ProductService p0, 
-            ProductVariantLookupSearchRequestModel p1);
+            ProductService instance, 
+            ProductVariantLookupSearchRequestModel @params);
     }
 }
