@@ -11,12 +11,12 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_PriceAcceptanceConfigModelId;
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptanceMode___k_0;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptanceMode___k_1;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptanceAmount___k_0;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptanceAmount___k_1;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptancePercentage___k_0;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Pre_PriceAcceptancePercentage___k_1;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptanceModePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptanceModePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptanceAmountPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptanceAmountPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptancePercentagePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate PriceAcceptancePercentagePostHandler;
 
     private System.Collections.Generic.Stack<int> __Stack_PriceAcceptanceMode___k_0;
     private System.Collections.Generic.Stack<int> __Stack_PriceAcceptanceAmount___k_0;
@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_PriceAcceptanceConfigModel.xpp", "Dynamics.AX.Application.PriceAcceptanceConfigModel::PriceAcceptanceMode", 20u);
-            if (Pre_PriceAcceptanceMode___k_0 != null || Pre_PriceAcceptanceMode___k_1 != null)
+            if (PriceAcceptanceModePreHandler != null || PriceAcceptanceModePostHandler != null)
             {
                 __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                if (Pre_PriceAcceptanceMode___k_0 != null)
+                if (PriceAcceptanceModePreHandler != null)
                 {
                     __xppPrePostArgs.addArg(@"priceAcceptanceMode", priceAcceptanceMode);
-                    Pre_PriceAcceptanceMode___k_0(__xppPrePostArgs);
+                    PriceAcceptanceModePreHandler(__xppPrePostArgs);
                     priceAcceptanceMode = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__xppPrePostArgs.getArg(@"priceAcceptanceMode"));
                 }
         
@@ -114,12 +114,12 @@ namespace Dynamics.AX.Application
 
             __xppResult = this._priceAcceptanceMode;
 
-            if (Pre_PriceAcceptanceMode___k_1 != null)
+            if (PriceAcceptanceModePostHandler != null)
             {
                 __xppPrePostArgs.setArg(@"priceAcceptanceMode", priceAcceptanceMode);
                 __xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 __xppPrePostArgs.setReturnValue(__xppResult);
-                Pre_PriceAcceptanceMode___k_1(__xppPrePostArgs);
+                PriceAcceptanceModePostHandler(__xppPrePostArgs);
                 priceAcceptanceMode = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__xppPrePostArgs.getArg(@"priceAcceptanceMode"));
                 __xppResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
             }
@@ -169,13 +169,13 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_PriceAcceptanceConfigModel.xpp", "Dynamics.AX.Application.PriceAcceptanceConfigModel::PriceAcceptanceAmount", 32u);
-            if (Pre_PriceAcceptanceAmount___k_0 != null || Pre_PriceAcceptanceAmount___k_1 != null)
+            if (PriceAcceptanceAmountPreHandler != null || PriceAcceptanceAmountPostHandler != null)
             {
                 __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                if (Pre_PriceAcceptanceAmount___k_0 != null)
+                if (PriceAcceptanceAmountPreHandler != null)
                 {
                     __xppPrePostArgs.addArg(@"priceAcceptanceAmount", priceAcceptanceAmount);
-                    Pre_PriceAcceptanceAmount___k_0(__xppPrePostArgs);
+                    PriceAcceptanceAmountPreHandler(__xppPrePostArgs);
                     priceAcceptanceAmount = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getArg(@"priceAcceptanceAmount"));
                 }
         
@@ -184,12 +184,12 @@ namespace Dynamics.AX.Application
 
             __xppResult = this._priceAcceptanceAmount;
 
-            if (Pre_PriceAcceptanceAmount___k_1 != null)
+            if (PriceAcceptanceAmountPostHandler != null)
             {
                 __xppPrePostArgs.setArg(@"priceAcceptanceAmount", priceAcceptanceAmount);
                 __xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 __xppPrePostArgs.setReturnValue(__xppResult);
-                Pre_PriceAcceptanceAmount___k_1(__xppPrePostArgs);
+                PriceAcceptanceAmountPostHandler(__xppPrePostArgs);
                 priceAcceptanceAmount = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getArg(@"priceAcceptanceAmount"));
                 __xppResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getReturnValue());
             }
@@ -239,13 +239,13 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_PriceAcceptanceConfigModel.xpp", "Dynamics.AX.Application.PriceAcceptanceConfigModel::PriceAcceptancePercentage", 44u);
-            if (Pre_PriceAcceptancePercentage___k_0 != null || Pre_PriceAcceptancePercentage___k_1 != null)
+            if (PriceAcceptancePercentagePreHandler != null || PriceAcceptancePercentagePostHandler != null)
             {
                 __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                if (Pre_PriceAcceptancePercentage___k_0 != null)
+                if (PriceAcceptancePercentagePreHandler != null)
                 {
                     __xppPrePostArgs.addArg(@"priceAcceptancePercentage", priceAcceptancePercentage);
-                    Pre_PriceAcceptancePercentage___k_0(__xppPrePostArgs);
+                    PriceAcceptancePercentagePreHandler(__xppPrePostArgs);
                     priceAcceptancePercentage = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getArg(@"priceAcceptancePercentage"));
                 }
         
@@ -254,12 +254,12 @@ namespace Dynamics.AX.Application
 
             __xppResult = this._priceAcceptancePercentage;
 
-            if (Pre_PriceAcceptancePercentage___k_1 != null)
+            if (PriceAcceptancePercentagePostHandler != null)
             {
                 __xppPrePostArgs.setArg(@"priceAcceptancePercentage", priceAcceptancePercentage);
                 __xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 __xppPrePostArgs.setReturnValue(__xppResult);
-                Pre_PriceAcceptancePercentage___k_1(__xppPrePostArgs);
+                PriceAcceptancePercentagePostHandler(__xppPrePostArgs);
                 priceAcceptancePercentage = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getArg(@"priceAcceptancePercentage"));
                 __xppResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(__xppPrePostArgs.getReturnValue());
             }
@@ -314,13 +314,13 @@ namespace Dynamics.AX.Application
         public static System.Collections.Generic.List<System.Type> PriceAcceptancePercentageTypeList = new System.Collections.Generic.List<System.Type>();
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static string CallPriceAcceptanceMode(PriceAcceptanceConfigModel instance, string p1, bool useDefault)
+        public static string CallPriceAcceptanceMode(PriceAcceptanceConfigModel instance, string value, bool useDefault)
         {
-            var list = instance.__Stack_PriceAcceptanceMode___k_0;
-            if (list != null && PriceAcceptanceModeList != null && list.Count > 0)
+            var stack = instance.__Stack_PriceAcceptanceMode___k_0;
+            if (stack != null && PriceAcceptanceModeList != null && stack.Count > 0)
             {
                 int i;
-                if ((i = list.Peek()) < PriceAcceptanceModeList.Count)
+                if ((i = stack.Peek()) < PriceAcceptanceModeList.Count)
                 {
                     for (; i < PriceAcceptanceModeTypeList.Count; i++)
                     {
@@ -331,32 +331,28 @@ namespace Dynamics.AX.Application
                     }
                     if (i >= PriceAcceptanceModeList.Count)
                     {
-                        list.Pop();
-                        list.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                     else
                     {
-                        var f = PriceAcceptanceModeList[i];
-                        var p0 = instance;
-                        var p2 = p1;
-                        var stack = list;
                         stack.Pop();
                         stack.Push(i + 1);
-                        return f(p0, p2);
+                        return PriceAcceptanceModeList[i](instance, value);
                     }
                 }
             }
-            return instance.PriceAcceptanceModeCore(p1, useDefault);
+            return instance.PriceAcceptanceModeCore(value, useDefault);
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static decimal CallPriceAcceptanceAmount(PriceAcceptanceConfigModel instance, decimal p1, bool useDefault)
+        public static decimal CallPriceAcceptanceAmount(PriceAcceptanceConfigModel instance, decimal value, bool useDefault)
         {
-            var list = instance.__Stack_PriceAcceptanceAmount___k_0;
-            if (list != null && PriceAcceptanceAmountList != null && list.Count > 0)
+            var stack = instance.__Stack_PriceAcceptanceAmount___k_0;
+            if (stack != null && PriceAcceptanceAmountList != null && stack.Count > 0)
             {
                 int i;
-                if ((i = list.Peek()) < PriceAcceptanceAmountList.Count)
+                if ((i = stack.Peek()) < PriceAcceptanceAmountList.Count)
                 {
                     for (; i < PriceAcceptanceAmountTypeList.Count; i++)
                     {
@@ -367,32 +363,28 @@ namespace Dynamics.AX.Application
                     }
                     if (i >= PriceAcceptanceAmountList.Count)
                     {
-                        list.Pop();
-                        list.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                     else
                     {
-                        var f = PriceAcceptanceAmountList[i];
-                        var p0 = instance;
-                        var p2 = p1;
-                        var stack = list;
                         stack.Pop();
                         stack.Push(i + 1);
-                        return f(p0, p2);
+                        return PriceAcceptanceAmountList[i](instance, value);
                     }
                 }
             }
-            return instance.PriceAcceptanceAmountCore(p1, useDefault);
+            return instance.PriceAcceptanceAmountCore(value, useDefault);
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static decimal CallPriceAcceptancePercentage(PriceAcceptanceConfigModel instance, decimal p1, bool useDefault)
+        public static decimal CallPriceAcceptancePercentage(PriceAcceptanceConfigModel instance, decimal value, bool useDefault)
         {
-            var list = instance.__Stack_PriceAcceptancePercentage___k_0;
-            if (list != null && PriceAcceptancePercentageList != null && list.Count > 0)
+            var stack = instance.__Stack_PriceAcceptancePercentage___k_0;
+            if (stack != null && PriceAcceptancePercentageList != null && stack.Count > 0)
             {
                 int i;
-                if ((i = list.Peek()) < PriceAcceptancePercentageList.Count)
+                if ((i = stack.Peek()) < PriceAcceptancePercentageList.Count)
                 {
                     for (; i < PriceAcceptancePercentageTypeList.Count; i++)
                     {
@@ -403,28 +395,24 @@ namespace Dynamics.AX.Application
                     }
                     if (i >= PriceAcceptancePercentageList.Count)
                     {
-                        list.Pop();
-                        list.Push(i);
+                        stack.Pop();
+                        stack.Push(i);
                     }
                     else
                     {
-                        var f = PriceAcceptancePercentageList[i];
-                        var p0 = instance;
-                        var p2 = p1;
-                        var stack = list;
                         stack.Pop();
                         stack.Push(i + 1);
-                        return f(p0, p2);
+                        return PriceAcceptancePercentageList[i](instance, value);
                     }
                 }
             }
-            return instance.PriceAcceptancePercentageCore(p1, useDefault);
+            return instance.PriceAcceptancePercentageCore(value, useDefault);
         }
 
     }
-    public delegate decimal PriceAcceptanceAmountDelegate(PriceAcceptanceConfigModel _instance, decimal p1);
-    public delegate string PriceAcceptanceModeDelegate(PriceAcceptanceConfigModel _instance, string p1);
-    public delegate decimal PriceAcceptancePercentageDelegate(PriceAcceptanceConfigModel _instance, decimal p1);
+    public delegate decimal PriceAcceptanceAmountDelegate(PriceAcceptanceConfigModel _instance, decimal value);
+    public delegate string PriceAcceptanceModeDelegate(PriceAcceptanceConfigModel _instance, string value);
+    public delegate decimal PriceAcceptancePercentageDelegate(PriceAcceptanceConfigModel _instance, decimal value);
 
     }
 }
