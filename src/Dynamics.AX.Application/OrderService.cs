@@ -148,10 +148,10 @@ public class OrderService : XppObjectBase
 			int retryCount = PredefinedFunctions.SwapOutRetryCount();
 			IntPtr tryLabel0 = IntPtr.Zero;
 			int numTry0 = PredefinedFunctions.TryStart( ref tryLabel0 );
-			int restryCount0 = 0;
+			int tryBlockLevel0 = 0;
 			try
 			{
-				restryCount0 = PredefinedFunctions.TryBlockLevelCount();
+				tryBlockLevel0 = PredefinedFunctions.TryBlockLevelCount();
 				try
 				{
 					PredefinedFunctions.EnterTryBlock();
@@ -191,7 +191,7 @@ public class OrderService : XppObjectBase
 				}
 				catch (System.Exception ex)
 				{
-					PredefinedFunctions.SetTryBlockLevelCount(restryCount0);
+					PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel0);
 
 					CLRInterop.setCLRException(ex);
 					PredefinedFunctions.ttsabort();
@@ -209,8 +209,8 @@ public class OrderService : XppObjectBase
 			}
 			finally
 			{
-				IntPtr tmpLabel0 = PredefinedFunctions.delprefix( tryLabel0 );
-				PredefinedFunctions.SetTryBlockLevelCount(restryCount0);
+				PredefinedFunctions.delprefix( tryLabel0 );
+				PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel0);
 				PredefinedFunctions.ReplaceRetryCount(retryCount);
 			}
 			retValue = response;
@@ -246,7 +246,7 @@ public class OrderService : XppObjectBase
                 salesLine.Clear();
                 salesLine.initValue();
                 _currentLineCanOverridePrice = false;
-                salesLine.SalesId = EdtHelper.GetEdtStringTruncated((string)salesTable.SalesId, "SalesIdBase");
+                salesLine.SalesId = EdtHelper.GetEdtStringTruncated(salesTable.SalesId, "SalesIdBase");
                 salesLine.initFromSalesTable(salesTable, false);
 
                 object line = lines.Value();
@@ -270,28 +270,25 @@ public class OrderService : XppObjectBase
                     bool _productFound = false;
 
                     _variant.Search(_variant.__tablehandle());
-                    var __fieldList1 = new FieldList();
-                    int __fieldListColumnID1 = EcoResDistinctProductVariant.__k_ProductMaster_ID;
-                    __fieldList1.Add(__fieldListColumnID1, 0);
-                    int __fieldListColumnID2 = PredefinedFunctions.Fieldname2id(_variant.__tablehandle(), @"RecId");
-                    __fieldList1.Add(__fieldListColumnID2, 0);
-                    _variant.AggregationList(__fieldList1);
+                    var variantFields = new FieldList();
+                    variantFields.Add(EcoResDistinctProductVariant.__k_ProductMaster_ID, 0);
+                    variantFields.Add(PredefinedFunctions.Fieldname2id(_variant.__tablehandle(), @"RecId"), 0);
+                    _variant.AggregationList(variantFields);
 
-                    var __binNodeE1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_variant, EcoResProduct.__k_DisplayProductNumber_ID), new valueNode(salesLine.ItemId), 18);
-                    PredefinedFunctions.Where(__binNodeE1, _variant);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_variant, EcoResProduct.__k_DisplayProductNumber_ID), new valueNode(salesLine.ItemId), 18), _variant);
 
                     while (_variant.NextRec())
                     {
                         inventTable = InventTable.findByProduct(_variant.ProductMaster);
-                        _ecoResProduct = EcoResProduct.find((long)_variant.RecId);
-                        _productDimensionsCombination = InventDimCombination.findByDistinctProductVariant((long)_variant.RecId);
-                        _productDimensions = InventDim.find((string)_productDimensionsCombination.InventDimId);
+                        _ecoResProduct = EcoResProduct.find(_variant.RecId);
+                        _productDimensionsCombination = InventDimCombination.findByDistinctProductVariant(_variant.RecId);
+                        _productDimensions = InventDim.find(_productDimensionsCombination.InventDimId);
 
-                        salesLine.ItemId = EdtHelper.GetEdtStringTruncated((string)inventTable.ItemId, "ItemIdSmall");
+                        salesLine.ItemId = EdtHelper.GetEdtStringTruncated(inventTable.ItemId, "ItemIdSmall");
                         inventTable.initFromEcoResProduct(_ecoResProduct);
                         salesLine.initFromProductDimensions(_productDimensions);
                         salesLine.initRetailVariantId(_productDimensions);
-                        salesLine.InventDimId = EdtHelper.GetEdtStringTruncated((string)_productDimensions.inventDimId, "InventDimId");
+                        salesLine.InventDimId = EdtHelper.GetEdtStringTruncated(_productDimensions.inventDimId, "InventDimId");
 
                         _productFound = true;
                         break;
@@ -397,13 +394,11 @@ public class OrderService : XppObjectBase
 
                         mcrInventTable.Find (mcrInventTable.__tablehandle());
 
-                        var __fieldList1 = new FieldList();
-                        int __fieldListColumnID1 = MCRInventTable.__k_AllowPriceAdjust_ID;
-                        __fieldList1.Add(__fieldListColumnID1, 0);
-                        mcrInventTable.AggregationList(__fieldList1);
+                        var priceAdjustFields = new FieldList();
+                        priceAdjustFields.Add(MCRInventTable.__k_AllowPriceAdjust_ID, 0);
+                        mcrInventTable.AggregationList(priceAdjustFields);
                         mcrInventTable.FirstOnly();
-                        var __binNodeE1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mcrInventTable, MCRInventTable.__k_InventTable_ID), new valueNode(inventTable.RecId), 18);
-                        PredefinedFunctions.Where(__binNodeE1, mcrInventTable);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mcrInventTable, MCRInventTable.__k_InventTable_ID), new valueNode(inventTable.RecId), 18), mcrInventTable);
 
                         mcrInventTable.EndFind();
 
@@ -460,7 +455,7 @@ public class OrderService : XppObjectBase
             var locationIterator = new ListIterator(locationElements);
             while(locationIterator.More())
             {
-                tableFieldArray = PlusHelper.Plus(tableFieldArray, (object)locationIterator.Value());
+                tableFieldArray = PlusHelper.Plus(tableFieldArray, locationIterator.Value());
                 locationIterator.Next();
             }
         
@@ -484,8 +479,8 @@ public class OrderService : XppObjectBase
                 _response.ErrorMessages().addEnd(PredefinedFunctions.strfmt("GenericHeaderError|Incorrect reflection path for field(%1) on table(%2).", new object[]{ fieldName, tableName }));
                 return;
             }
-            DictField dic = (DictField)( new DictField(tableId, fieldId)).VerifyKernelClass();
-            object fieldModelValue = CastToObject(dic, reflectionAssignmentModel, _response);
+            DictField dictField = (DictField)( new DictField(tableId, fieldId)).VerifyKernelClass();
+            object fieldModelValue = CastToObject(dictField, reflectionAssignmentModel, _response);
             InitDynamicTable(CastHelper.ObjectToString(tableName));
             SetDynamicTableFieldValue(CastHelper.ObjectToString(tableName), fieldId, fieldModelValue);
         }
@@ -592,7 +587,7 @@ public class OrderService : XppObjectBase
             if (_salesTableSet == false)
             {
                 _salesTableSet = true;
-                var num = EdtHelper.GetEdtStringTruncated((string)NumberSeq.newGetNum(SalesParameters.numRefSalesId()).num(), "Num");
+                var num = EdtHelper.GetEdtStringTruncated(NumberSeq.newGetNum(SalesParameters.numRefSalesId()).num(), "Num");
                 salesTable.SalesId = EdtHelper.GetEdtStringTruncated(num, "SalesIdBase");
                 salesTable.initValue();
                 salesTable.DeliveryDateControlType = SalesDeliveryDateControlType.None;
@@ -613,14 +608,12 @@ public class OrderService : XppObjectBase
             {
                 var salesTable = new SalesTable();
                 salesTable.Search(salesTable.__tablehandle ());
-                var __fieldList1 = new FieldList();
-                var columnID = PredefinedFunctions.Fieldname2id(salesTable.__tablehandle(), @"RecId");
-                __fieldList1.Add(columnID, 0);
-                salesTable.AggregationList(__fieldList1);
+                var recIdFields = new FieldList();
+                recIdFields.Add(PredefinedFunctions.Fieldname2id(salesTable.__tablehandle(), @"RecId"), 0);
+                salesTable.AggregationList(recIdFields);
                 salesTable.FirstOnly();
-                var __binExpNode1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTable, SalesTable.__k_CustAccount_ID), new valueNode(this.salesTable.CustAccount), 18);
-                var __binNodeE1 = PredefinedFunctions.newBinNode(__binExpNode1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTable, SalesTable.__k_CustomerRef_ID), new valueNode(this.salesTable.CustomerRef), 18), 13);
-                PredefinedFunctions.Where(__binNodeE1, salesTable);
+                var sameCustomer = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTable, SalesTable.__k_CustAccount_ID), new valueNode(this.salesTable.CustAccount), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sameCustomer, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTable, SalesTable.__k_CustomerRef_ID), new valueNode(this.salesTable.CustomerRef), 18), 13), salesTable);
                 if (salesTable.NextRec())
                 {
                     response.ErrorMessages().addEnd(PredefinedFunctions.strfmt("SalesTable.CustomerRef|Unable to enter order, Customer(%1) has duplicate order reference(%2).", new object[] { this.salesTable.CustAccount, this.salesTable.CustomerRef }));
@@ -739,7 +732,7 @@ public class OrderService : XppObjectBase
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Norvinix\AxClass_OrderService.xpp", @"Dynamics.AX.Application.OrderService::CheckErrors", 650u);
 			if( null != CheckErrorsPreHandler || null != CheckErrorsPostHandler )
 			{
-				preArg = new XppPrePostArgs( (object)null);
+				preArg = new XppPrePostArgs(null);
 
 				if( null != CheckErrorsPreHandler )
 				{
