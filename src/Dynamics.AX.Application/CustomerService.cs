@@ -192,13 +192,9 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            var item = customerLookupList[behaviorIndex];
-                            var targetInstance = instance;
-                            var arg0Value = arg0;
-                            var history = instance._callHistory;
-                            history.Pop();
-                            history.Push(behaviorIndex + 1);
-                            return item(targetInstance, arg0Value);
+                            instance._callHistory.Pop();
+                            instance._callHistory.Push(behaviorIndex + 1);
+                            return customerLookupList[behaviorIndex](instance, arg0);
                         }
                     }
                 }

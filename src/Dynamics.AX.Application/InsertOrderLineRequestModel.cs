@@ -159,13 +159,9 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            var item = lineFieldsList[behaviorIndex];
-                            var targetInstance = instance;
-                            var arg0Value = arg0;
-                            var history = instance._callHistory;
-                            history.Pop();
-                            history.Push(behaviorIndex + 1);
-                            return item(targetInstance, arg0Value);
+                            instance._callHistory.Pop();
+                            instance._callHistory.Push(behaviorIndex + 1);
+                            return lineFieldsList[behaviorIndex](instance, arg0);
                         }
                     }
                 }
