@@ -58,10 +58,10 @@ namespace Dynamics.AX.Application
         /// accessor creates each lazily, pushes one entry per call and pops it in finally, so
         /// nested or recursive calls each keep their own position.
         /// </summary>
-        private Stack<int> csn_hint_Total;
-        private Stack<int> csn_hint_PageSize;
-        private Stack<int> csn_hint_Page;
-        private Stack<int> csn_hint_Items;
+        private Stack<int> totalHints;
+        private Stack<int> pageSizeHints;
+        private Stack<int> pageHints;
+        private Stack<int> itemsHints;
 
         [DebuggerHidden]
         public LookupSearchResponseModel()
@@ -138,12 +138,12 @@ namespace Dynamics.AX.Application
             public static List<Type> ItemsTypeList = new List<Type>();
 
             [DebuggerHidden]
-            public static int CallpreTotalMain(LookupSearchResponseModel instance, int total, bool useDefault)
+            public static int CallTotal(LookupSearchResponseModel instance, int total, bool useDefault)
             {
                 // The top hint is the index where the search for the next chain entry starts; a
                 // missing or empty stack (helper called without going through Total) goes straight
                 // to parmTotal.
-                Stack<int> hints = instance.csn_hint_Total;
+                Stack<int> hints = instance.totalHints;
                 if (hints != null && TotalList != null && hints.Count != 0)
                 {
                     int hint = hints.Peek();
@@ -186,13 +186,13 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same search as CallpreTotalMain, over the PageSize lists and csn_hint_PageSize,
+            /// Same search as CallTotal, over the PageSize lists and pageSizeHints,
             /// ending in parmPageSize.
             /// </summary>
             [DebuggerHidden]
-            public static int CallprePageSizeMain(LookupSearchResponseModel instance, int pageSize, bool useDefault)
+            public static int CallPageSize(LookupSearchResponseModel instance, int pageSize, bool useDefault)
             {
-                Stack<int> hints = instance.csn_hint_PageSize;
+                Stack<int> hints = instance.pageSizeHints;
                 if (hints != null && PageSizeList != null && hints.Count != 0)
                 {
                     int hint = hints.Peek();
@@ -218,13 +218,13 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same search as CallpreTotalMain, over the Page lists and csn_hint_Page, ending in
+            /// Same search as CallTotal, over the Page lists and pageHints, ending in
             /// parmPage.
             /// </summary>
             [DebuggerHidden]
-            public static int CallprePageMain(LookupSearchResponseModel instance, int page, bool useDefault)
+            public static int CallPage(LookupSearchResponseModel instance, int page, bool useDefault)
             {
-                Stack<int> hints = instance.csn_hint_Page;
+                Stack<int> hints = instance.pageHints;
                 if (hints != null && PageList != null && hints.Count != 0)
                 {
                     int hint = hints.Peek();
@@ -250,13 +250,13 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same search over the Items lists and csn_hint_Items; returns the List from the
+            /// Same search over the Items lists and itemsHints; returns the List from the
             /// matched delegate or from parmItems.
             /// </summary>
             [DebuggerHidden]
-            public static List CallpreItemsMain(LookupSearchResponseModel instance, List items, bool useDefault)
+            public static List CallItems(LookupSearchResponseModel instance, List items, bool useDefault)
             {
-                Stack<int> hints = instance.csn_hint_Items;
+                Stack<int> hints = instance.itemsHints;
                 if (hints != null && ItemsList != null && hints.Count != 0)
                 {
                     int hint = hints.Peek();
@@ -313,18 +313,18 @@ namespace Dynamics.AX.Application
             {
                 // Lazily creates the hint stack; pushing 0 starts this call's chain search at the
                 // first registered entry.
-                if (this.csn_hint_Total == null)
+                if (this.totalHints == null)
                 {
-                    this.csn_hint_Total = new Stack<int>();
+                    this.totalHints = new Stack<int>();
                 }
-                this.csn_hint_Total.Push(0);
-                return LookupSearchResponseModelCoCHelper.CallpreTotalMain(this, total, useDefault);
+                this.totalHints.Push(0);
+                return LookupSearchResponseModelCoCHelper.CallTotal(this, total, useDefault);
             }
             finally
             {
                 // Pops this call's hint even if the chain throws, keeping the stack balanced for
                 // later and enclosing calls.
-                this.csn_hint_Total.Pop();
+                this.totalHints.Pop();
             }
         }
 
@@ -419,16 +419,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (this.csn_hint_PageSize == null)
+                if (this.pageSizeHints == null)
                 {
-                    this.csn_hint_PageSize = new Stack<int>();
+                    this.pageSizeHints = new Stack<int>();
                 }
-                this.csn_hint_PageSize.Push(0);
-                return LookupSearchResponseModelCoCHelper.CallprePageSizeMain(this, pageSize, useDefault);
+                this.pageSizeHints.Push(0);
+                return LookupSearchResponseModelCoCHelper.CallPageSize(this, pageSize, useDefault);
             }
             finally
             {
-                this.csn_hint_PageSize.Pop();
+                this.pageSizeHints.Pop();
             }
         }
 
@@ -509,16 +509,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (this.csn_hint_Page == null)
+                if (this.pageHints == null)
                 {
-                    this.csn_hint_Page = new Stack<int>();
+                    this.pageHints = new Stack<int>();
                 }
-                this.csn_hint_Page.Push(0);
-                return LookupSearchResponseModelCoCHelper.CallprePageMain(this, page, useDefault);
+                this.pageHints.Push(0);
+                return LookupSearchResponseModelCoCHelper.CallPage(this, page, useDefault);
             }
             finally
             {
-                this.csn_hint_Page.Pop();
+                this.pageHints.Pop();
             }
         }
 
@@ -599,16 +599,16 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (this.csn_hint_Items == null)
+                if (this.itemsHints == null)
                 {
-                    this.csn_hint_Items = new Stack<int>();
+                    this.itemsHints = new Stack<int>();
                 }
-                this.csn_hint_Items.Push(0);
-                return LookupSearchResponseModelCoCHelper.CallpreItemsMain(this, items, useDefault);
+                this.itemsHints.Push(0);
+                return LookupSearchResponseModelCoCHelper.CallItems(this, items, useDefault);
             }
             finally
             {
-                this.csn_hint_Items.Pop();
+                this.itemsHints.Pop();
             }
         }
 
