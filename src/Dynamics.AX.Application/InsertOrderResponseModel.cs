@@ -98,19 +98,19 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         public List ErrorMessagesImpl([In] List errorMessages, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
-            XppPrePostArgs xaths = default;
+            XppPrePostArgs prePostArgs = default;
             List returnValue;
 
             try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::ErrorMessages", 21);
             if (InsertOrderResponseModel.ErrorMessagesPreHandler != null || InsertOrderResponseModel.ErrorMessagesPostHandler != null)
             {
-                xaths = new XppPrePostArgs(this);
+                prePostArgs = new XppPrePostArgs(this);
                 if (InsertOrderResponseModel.ErrorMessagesPreHandler != null)
                 {
-                    xaths.addArg("errorMessages", errorMessages);
-                    InsertOrderResponseModel.ErrorMessagesPreHandler(xaths);
-                    errorMessages = (List)xaths.getArg("errorMessages");
+                    prePostArgs.addArg("errorMessages", errorMessages);
+                    InsertOrderResponseModel.ErrorMessagesPreHandler(prePostArgs);
+                    errorMessages = (List)prePostArgs.getArg("errorMessages");
                 }
             }
 
@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application
 
             if (InsertOrderResponseModel.ErrorMessagesPostHandler != null)
             {
-                xaths.setArg("errorMessages", errorMessages);
-                xaths.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xaths.setReturnValue(returnValue);
-                InsertOrderResponseModel.ErrorMessagesPostHandler(xaths);
-                errorMessages = (List)xaths.getArg("errorMessages");
-                returnValue = (List)xaths.getReturnValue();
+                prePostArgs.setArg("errorMessages", errorMessages);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(returnValue);
+                InsertOrderResponseModel.ErrorMessagesPostHandler(prePostArgs);
+                errorMessages = (List)prePostArgs.getArg("errorMessages");
+                returnValue = (List)prePostArgs.getReturnValue();
             }
             }
             finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::ErrorMessages", 21);}
@@ -162,19 +162,19 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         public List InfoMessagesImpl([In] List infoMessages, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
-            XppPrePostArgs xaths = default;
+            XppPrePostArgs prePostArgs = default;
             List returnValue;
 
             try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::InfoMessages", 33);
             if (InsertOrderResponseModel.InfoMessagesPreHandler != null || InsertOrderResponseModel.InfoMessagesPostHandler != null)
             {
-                xaths = new XppPrePostArgs(this);
+                prePostArgs = new XppPrePostArgs(this);
                 if (InsertOrderResponseModel.InfoMessagesPreHandler != null)
                 {
-                    xaths.addArg("infoMessages", infoMessages);
-                    InsertOrderResponseModel.InfoMessagesPreHandler(xaths);
-                    infoMessages = (List)xaths.getArg("infoMessages");
+                    prePostArgs.addArg("infoMessages", infoMessages);
+                    InsertOrderResponseModel.InfoMessagesPreHandler(prePostArgs);
+                    infoMessages = (List)prePostArgs.getArg("infoMessages");
                 }
             }
 
@@ -183,12 +183,12 @@ namespace Dynamics.AX.Application
 
             if (InsertOrderResponseModel.InfoMessagesPostHandler != null)
             {
-                xaths.setArg("infoMessages", infoMessages);
-                xaths.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xaths.setReturnValue(returnValue);
-                InsertOrderResponseModel.InfoMessagesPostHandler(xaths);
-                infoMessages = (List)xaths.getArg("infoMessages");
-                returnValue = (List)xaths.getReturnValue();
+                prePostArgs.setArg("infoMessages", infoMessages);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(returnValue);
+                InsertOrderResponseModel.InfoMessagesPostHandler(prePostArgs);
+                infoMessages = (List)prePostArgs.getArg("infoMessages");
+                returnValue = (List)prePostArgs.getReturnValue();
             }
             }
             finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::InfoMessages", 33);}
@@ -226,19 +226,19 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         public string OrderNumberImpl([In] string orderNumber, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
-            XppPrePostArgs xaths = default;
+            XppPrePostArgs prePostArgs = default;
             string returnValue;
 
             try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::OrderNumber", 45);
             if (InsertOrderResponseModel.OrderNumberPreHandler != null || InsertOrderResponseModel.OrderNumberPostHandler != null)
             {
-                xaths = new XppPrePostArgs(this);
+                prePostArgs = new XppPrePostArgs(this);
                 if (InsertOrderResponseModel.OrderNumberPreHandler != null)
                 {
-                    xaths.addArg("orderNumber", orderNumber);
-                    InsertOrderResponseModel.OrderNumberPreHandler(xaths);
-                    orderNumber = CastHelper.ObjectToString(xaths.getArg("orderNumber"));
+                    prePostArgs.addArg("orderNumber", orderNumber);
+                    InsertOrderResponseModel.OrderNumberPreHandler(prePostArgs);
+                    orderNumber = CastHelper.ObjectToString(prePostArgs.getArg("orderNumber"));
                 }
             }
 
@@ -247,12 +247,12 @@ namespace Dynamics.AX.Application
 
             if (InsertOrderResponseModel.OrderNumberPostHandler != null)
             {
-                xaths.setArg("orderNumber", orderNumber);
-                xaths.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xaths.setReturnValue(returnValue);
-                InsertOrderResponseModel.OrderNumberPostHandler(xaths);
-                orderNumber = CastHelper.ObjectToString(xaths.getArg("orderNumber"));
-                returnValue = CastHelper.ObjectToString(xaths.getReturnValue());
+                prePostArgs.setArg("orderNumber", orderNumber);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(returnValue);
+                InsertOrderResponseModel.OrderNumberPostHandler(prePostArgs);
+                orderNumber = CastHelper.ObjectToString(prePostArgs.getArg("orderNumber"));
+                returnValue = CastHelper.ObjectToString(prePostArgs.getReturnValue());
             }
             }
             finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Norvinix\\AxClass_InsertOrderResponseModel.xpp", "Dynamics.AX.Application.InsertOrderResponseModel::OrderNumber", 45);}

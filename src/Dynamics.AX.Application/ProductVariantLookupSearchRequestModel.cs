@@ -86,19 +86,19 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         public string MasterItemIdImpl([In] string masterItemId, [In] [DefaultParameterValueAttribute(true)] bool useCurrentValue)
         {
-            XppPrePostArgs xaths = default;
+            XppPrePostArgs prePostArgs = default;
             string returnValue;
 
             try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Norvinix\\AxClass_ProductVariantLookupSearchRequestModel.xpp", "Dynamics.AX.Application.ProductVariantLookupSearchRequestModel::MasterItemId", 19);
             if (ProductVariantLookupSearchRequestModel.MasterItemIdPreHandler != null || ProductVariantLookupSearchRequestModel.MasterItemIdPostHandler != null)
             {
-                xaths = new XppPrePostArgs(this);
+                prePostArgs = new XppPrePostArgs(this);
                 if (ProductVariantLookupSearchRequestModel.MasterItemIdPreHandler != null)
                 {
-                    xaths.addArg("masterItemId", masterItemId);
-                    ProductVariantLookupSearchRequestModel.MasterItemIdPreHandler(xaths);
-                    masterItemId = CastHelper.ObjectToString(xaths.getArg("masterItemId"));
+                    prePostArgs.addArg("masterItemId", masterItemId);
+                    ProductVariantLookupSearchRequestModel.MasterItemIdPreHandler(prePostArgs);
+                    masterItemId = CastHelper.ObjectToString(prePostArgs.getArg("masterItemId"));
                 }
             }
 
@@ -107,12 +107,12 @@ namespace Dynamics.AX.Application
 
             if (ProductVariantLookupSearchRequestModel.MasterItemIdPostHandler != null)
             {
-                xaths.setArg("masterItemId", masterItemId);
-                xaths.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xaths.setReturnValue(returnValue);
-                ProductVariantLookupSearchRequestModel.MasterItemIdPostHandler(xaths);
-                masterItemId = CastHelper.ObjectToString(xaths.getArg("masterItemId"));
-                returnValue = CastHelper.ObjectToString(xaths.getReturnValue());
+                prePostArgs.setArg("masterItemId", masterItemId);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(returnValue);
+                ProductVariantLookupSearchRequestModel.MasterItemIdPostHandler(prePostArgs);
+                masterItemId = CastHelper.ObjectToString(prePostArgs.getArg("masterItemId"));
+                returnValue = CastHelper.ObjectToString(prePostArgs.getReturnValue());
             }
             }
             finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Norvinix\\AxClass_ProductVariantLookupSearchRequestModel.xpp", "Dynamics.AX.Application.ProductVariantLookupSearchRequestModel::MasterItemId", 19);}

@@ -343,12 +343,10 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeLocation(ReflectionAssignmentModel instance, string arg0, bool useDefault)
             {
-                List<LocationHandler> list = LocationList;
                 Stack<int> stack = instance._locationChainIndex;
-                Stack<int> stack2 = stack;
-                if (stack != null && list != null && stack2.Count != 0)
+                if (stack != null && LocationList != null && stack.Count != 0)
                 {
-                    int index = stack2.Peek();
+                    int index = stack.Peek();
                     if (index < LocationList.Count)
                     {
                         while (index < LocationTypeList.Count && !instance.GetType().Equals(LocationTypeList[index]) && !instance.GetType().IsSubclassOf(LocationTypeList[index]))
@@ -358,18 +356,15 @@ namespace Dynamics.AX.Application
 
                         if (index >= LocationList.Count)
                         {
-                            stack2.Pop();
-                            stack2.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             LocationHandler handler = LocationList[index];
-                            ReflectionAssignmentModel arg = instance;
-                            string arg2 = arg0;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(index + 1);
-                            return handler(arg, arg2);
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler(instance, arg0);
                         }
                     }
                 }
@@ -380,12 +375,10 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeValue(ReflectionAssignmentModel instance, string arg0, bool useDefault)
             {
-                List<ValueHandler> list = ValueList;
                 Stack<int> stack = instance._valueChainIndex;
-                Stack<int> stack2 = stack;
-                if (stack != null && list != null && stack2.Count != 0)
+                if (stack != null && ValueList != null && stack.Count != 0)
                 {
-                    int index = stack2.Peek();
+                    int index = stack.Peek();
                     if (index < ValueList.Count)
                     {
                         while (index < ValueTypeList.Count && !instance.GetType().Equals(ValueTypeList[index]) && !instance.GetType().IsSubclassOf(ValueTypeList[index]))
@@ -395,18 +388,15 @@ namespace Dynamics.AX.Application
 
                         if (index >= ValueList.Count)
                         {
-                            stack2.Pop();
-                            stack2.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             ValueHandler handler = ValueList[index];
-                            ReflectionAssignmentModel arg = instance;
-                            string arg2 = arg0;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(index + 1);
-                            return handler(arg, arg2);
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler(instance, arg0);
                         }
                     }
                 }
@@ -417,12 +407,10 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeProcessingMode(ReflectionAssignmentModel instance, string arg0, bool useDefault)
             {
-                List<ProcessingModeHandler> list = ProcessingModeList;
                 Stack<int> stack = instance._processingModeChainIndex;
-                Stack<int> stack2 = stack;
-                if (stack != null && list != null && stack2.Count != 0)
+                if (stack != null && ProcessingModeList != null && stack.Count != 0)
                 {
-                    int index = stack2.Peek();
+                    int index = stack.Peek();
                     if (index < ProcessingModeList.Count)
                     {
                         while (index < ProcessingModeTypeList.Count && !instance.GetType().Equals(ProcessingModeTypeList[index]) && !instance.GetType().IsSubclassOf(ProcessingModeTypeList[index]))
@@ -432,18 +420,15 @@ namespace Dynamics.AX.Application
 
                         if (index >= ProcessingModeList.Count)
                         {
-                            stack2.Pop();
-                            stack2.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             ProcessingModeHandler handler = ProcessingModeList[index];
-                            ReflectionAssignmentModel arg = instance;
-                            string arg2 = arg0;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(index + 1);
-                            return handler(arg, arg2);
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler(instance, arg0);
                         }
                     }
                 }
