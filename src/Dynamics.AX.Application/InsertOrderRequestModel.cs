@@ -71,9 +71,9 @@ namespace Dynamics.AX.Application
             [AifCollectionType("return", Types.Class, "ReflectionAssignmentModel")]
         public virtual List HeaderFields([System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional]
  List headerFields, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasHeaderFields)
+ bool useDefault)
         {
-            if (_hasHeaderFields)
+            if (useDefault)
             {
                 headerFields = _headerFields;
             }
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                return InsertOrderRequestModelCoCHelper.CoC_HeaderFields(this, headerFields, _hasHeaderFields);
+                return InsertOrderRequestModelCoCHelper.CoC_HeaderFields(this, headerFields, useDefault);
             }
             finally
             {
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public List CoC_HeaderFields([System.Runtime.InteropServices.In]
  List headerFields, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasHeaderFields)
+ bool useDefault)
         {
             try
             {
@@ -146,9 +146,9 @@ namespace Dynamics.AX.Application
             [AifCollectionType("return", Types.Class, "InsertOrderLineRequestModel")]
         public virtual List Lines([System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional]
  List lines, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasLines)
+ bool useDefault)
         {
-            if (_hasLines)
+            if (useDefault)
             {
                 lines = _lines;
             }
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                return InsertOrderRequestModelCoCHelper.CoC_Lines(this, lines, _hasLines);
+                return InsertOrderRequestModelCoCHelper.CoC_Lines(this, lines, useDefault);
             }
             finally
             {
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public List CoC_Lines([System.Runtime.InteropServices.In]
  List lines, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasLines)
+ bool useDefault)
         {
             try
             {
@@ -221,9 +221,9 @@ namespace Dynamics.AX.Application
             [AifCollectionType("return", Types.Class, "PriceAcceptanceConfigModel")]
         public virtual PriceAcceptanceConfigModel UpperPriceAcceptanceConfig([System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional]
  PriceAcceptanceConfigModel upperPriceAcceptanceConfig, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasUpperPriceAcceptanceConfig)
+ bool useDefault)
         {
-            if (_hasUpperPriceAcceptanceConfig)
+            if (useDefault)
             {
                 upperPriceAcceptanceConfig = _upperPriceAcceptanceConfig;
             }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                return InsertOrderRequestModelCoCHelper.CoC_UpperPriceAcceptanceConfig(this, upperPriceAcceptanceConfig, _hasUpperPriceAcceptanceConfig);
+                return InsertOrderRequestModelCoCHelper.CoC_UpperPriceAcceptanceConfig(this, upperPriceAcceptanceConfig, useDefault);
             }
             finally
             {
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public PriceAcceptanceConfigModel CoC_UpperPriceAcceptanceConfig([System.Runtime.InteropServices.In]
  PriceAcceptanceConfigModel upperPriceAcceptanceConfig, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasUpperPriceAcceptanceConfig)
+ bool useDefault)
         {
             try
             {
@@ -296,9 +296,9 @@ namespace Dynamics.AX.Application
             [AifCollectionType("return", Types.Class, "PriceAcceptanceConfigModel")]
         public virtual PriceAcceptanceConfigModel LowerPriceAcceptanceConfig([System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional]
  PriceAcceptanceConfigModel lowerPriceAcceptanceConfig, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasLowerPriceAcceptanceConfig)
+ bool useDefault)
         {
-            if (_hasLowerPriceAcceptanceConfig)
+            if (useDefault)
             {
                 lowerPriceAcceptanceConfig = _lowerPriceAcceptanceConfig;
             }
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                return InsertOrderRequestModelCoCHelper.CoC_LowerPriceAcceptanceConfig(this, lowerPriceAcceptanceConfig, _hasLowerPriceAcceptanceConfig);
+                return InsertOrderRequestModelCoCHelper.CoC_LowerPriceAcceptanceConfig(this, lowerPriceAcceptanceConfig, useDefault);
             }
             finally
             {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         public PriceAcceptanceConfigModel CoC_LowerPriceAcceptanceConfig([System.Runtime.InteropServices.In]
  PriceAcceptanceConfigModel lowerPriceAcceptanceConfig, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue(true)]
- bool _hasLowerPriceAcceptanceConfig)
+ bool useDefault)
         {
             try
             {
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
 
             [System.Diagnostics.DebuggerHidden()]
             public static Microsoft.Dynamics.Ax.Xpp.List CoC_HeaderFields(InsertOrderRequestModel instance,
-                        Microsoft.Dynamics.Ax.Xpp.List arg0, bool _hasHeaderFields)
+                        Microsoft.Dynamics.Ax.Xpp.List arg0, bool useDefault)
             {
                 if ((object) instance.headerFieldsCoCStack != null && InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsList != null)
                 {
@@ -463,8 +463,7 @@ namespace Dynamics.AX.Application
                         {
                             while (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsTypeList.Count)
                             {
-                                bool flag;
-                                if (!(flag = ((object)instance).GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsTypeList[index])) && !(flag = ((object)instance).GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsTypeList[index])))
+                                if (!instance.GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsTypeList[index]) && !instance.GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsTypeList[index]))
                                 {
                                     ++index;
                                 }
@@ -476,12 +475,9 @@ namespace Dynamics.AX.Application
                             if (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsList.Count)
                             {
                                 InsertOrderRequestModel.CoCHeaderFieldsDelegate @delegate = InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.HeaderFieldsList[index];
-                                InsertOrderRequestModel arg0_0 = instance;
-                                Microsoft.Dynamics.Ax.Xpp.List arg0_1 = arg0;
-                                System.Collections.Generic.Stack<int> intStack;
-                                (intStack = instance.headerFieldsCoCStack).Pop();
-                                intStack.Push(index + 1);
-                                return @delegate(arg0_0, arg0_1);
+                                instance.headerFieldsCoCStack.Pop();
+                                instance.headerFieldsCoCStack.Push(index + 1);
+                                return @delegate(instance, arg0);
                             }
                             else
                             {
@@ -491,7 +487,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.CoC_HeaderFields(arg0, _hasHeaderFields);
+                return instance.CoC_HeaderFields(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<InsertOrderRequestModel.CoCLinesDelegate> LinesList =
@@ -502,7 +498,7 @@ namespace Dynamics.AX.Application
 
             [System.Diagnostics.DebuggerHidden()]
             public static Microsoft.Dynamics.Ax.Xpp.List CoC_Lines(InsertOrderRequestModel instance,
-                        Microsoft.Dynamics.Ax.Xpp.List arg0, bool _hasLines)
+                        Microsoft.Dynamics.Ax.Xpp.List arg0, bool useDefault)
             {
                 if ((object) instance.linesCoCStack != null && InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesList != null)
                 {
@@ -513,8 +509,7 @@ namespace Dynamics.AX.Application
                         {
                             while (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesTypeList.Count)
                             {
-                                bool flag;
-                                if (!(flag = ((object)instance).GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesTypeList[index])) && !(flag = ((object)instance).GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesTypeList[index])))
+                                if (!instance.GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesTypeList[index]) && !instance.GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesTypeList[index]))
                                 {
                                     ++index;
                                 }
@@ -526,12 +521,9 @@ namespace Dynamics.AX.Application
                             if (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesList.Count)
                             {
                                 InsertOrderRequestModel.CoCLinesDelegate @delegate = InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LinesList[index];
-                                InsertOrderRequestModel arg0_0 = instance;
-                                Microsoft.Dynamics.Ax.Xpp.List arg0_1 = arg0;
-                                System.Collections.Generic.Stack<int> intStack;
-                                (intStack = instance.linesCoCStack).Pop();
-                                intStack.Push(index + 1);
-                                return @delegate(arg0_0, arg0_1);
+                                instance.linesCoCStack.Pop();
+                                instance.linesCoCStack.Push(index + 1);
+                                return @delegate(instance, arg0);
                             }
                             else
                             {
@@ -541,7 +533,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.CoC_Lines(arg0, _hasLines);
+                return instance.CoC_Lines(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<InsertOrderRequestModel.CoCUpperPriceAcceptanceConfigDelegate> UpperPriceAcceptanceConfigList =
@@ -552,7 +544,7 @@ namespace Dynamics.AX.Application
 
             [System.Diagnostics.DebuggerHidden()]
             public static PriceAcceptanceConfigModel CoC_UpperPriceAcceptanceConfig(InsertOrderRequestModel instance,
-                                PriceAcceptanceConfigModel arg0, bool _hasUpperPriceAcceptanceConfig)
+                                PriceAcceptanceConfigModel arg0, bool useDefault)
             {
                 if ((object) instance.upperPriceAcceptanceConfigCoCStack != null && InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigList != null)
                 {
@@ -563,8 +555,7 @@ namespace Dynamics.AX.Application
                         {
                             while (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigTypeList.Count)
                             {
-                                bool flag;
-                                if (!(flag = ((object)instance).GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigTypeList[index])) && !(flag = ((object)instance).GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigTypeList[index])))
+                                if (!instance.GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigTypeList[index]) && !instance.GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigTypeList[index]))
                                 {
                                     ++index;
                                 }
@@ -576,12 +567,9 @@ namespace Dynamics.AX.Application
                             if (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigList.Count)
                             {
                                 InsertOrderRequestModel.CoCUpperPriceAcceptanceConfigDelegate @delegate = InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.UpperPriceAcceptanceConfigList[index];
-                                InsertOrderRequestModel arg0_0 = instance;
-                                PriceAcceptanceConfigModel arg0_1 = arg0;
-                                System.Collections.Generic.Stack<int> intStack;
-                                (intStack = instance.upperPriceAcceptanceConfigCoCStack).Pop();
-                                intStack.Push(index + 1);
-                                return @delegate(arg0_0, arg0_1);
+                                instance.upperPriceAcceptanceConfigCoCStack.Pop();
+                                instance.upperPriceAcceptanceConfigCoCStack.Push(index + 1);
+                                return @delegate(instance, arg0);
                             }
                             else
                             {
@@ -591,7 +579,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.CoC_UpperPriceAcceptanceConfig(arg0, _hasUpperPriceAcceptanceConfig);
+                return instance.CoC_UpperPriceAcceptanceConfig(arg0, useDefault);
             }
 
             public static System.Collections.Generic.List<InsertOrderRequestModel.CoCLowerPriceAcceptanceConfigDelegate> LowerPriceAcceptanceConfigList =
@@ -602,7 +590,7 @@ namespace Dynamics.AX.Application
 
             [System.Diagnostics.DebuggerHidden()]
             public static PriceAcceptanceConfigModel CoC_LowerPriceAcceptanceConfig(InsertOrderRequestModel instance,
-                                PriceAcceptanceConfigModel arg0, bool _hasLowerPriceAcceptanceConfig)
+                                PriceAcceptanceConfigModel arg0, bool useDefault)
             {
                 if ((object) instance.lowerPriceAcceptanceConfigCoCStack != null && InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigList != null)
                 {
@@ -613,8 +601,7 @@ namespace Dynamics.AX.Application
                         {
                             while (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigTypeList.Count)
                             {
-                                bool flag;
-                                if (!(flag = ((object)instance).GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigTypeList[index])) && !(flag = ((object)instance).GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigTypeList[index])))
+                                if (!instance.GetType().Equals(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigTypeList[index]) && !instance.GetType().IsSubclassOf(InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigTypeList[index]))
                                 {
                                     ++index;
                                 }
@@ -626,12 +613,9 @@ namespace Dynamics.AX.Application
                             if (index < InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigList.Count)
                             {
                                 InsertOrderRequestModel.CoCLowerPriceAcceptanceConfigDelegate @delegate = InsertOrderRequestModel.InsertOrderRequestModelCoCHelper.LowerPriceAcceptanceConfigList[index];
-                                InsertOrderRequestModel arg0_0 = instance;
-                                PriceAcceptanceConfigModel arg0_1 = arg0;
-                                System.Collections.Generic.Stack<int> intStack;
-                                (intStack = instance.lowerPriceAcceptanceConfigCoCStack).Pop();
-                                intStack.Push(index + 1);
-                                return @delegate(arg0_0, arg0_1);
+                                instance.lowerPriceAcceptanceConfigCoCStack.Pop();
+                                instance.lowerPriceAcceptanceConfigCoCStack.Push(index + 1);
+                                return @delegate(instance, arg0);
                             }
                             else
                             {
@@ -641,7 +625,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.CoC_LowerPriceAcceptanceConfig(arg0, _hasLowerPriceAcceptanceConfig);
+                return instance.CoC_LowerPriceAcceptanceConfig(arg0, useDefault);
             }
         }
     }

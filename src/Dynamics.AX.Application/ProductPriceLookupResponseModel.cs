@@ -72,9 +72,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
-        public virtual decimal ItemPrice([System.Runtime.InteropServices.InAttribute] decimal itemPrice = 0m, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public virtual decimal ItemPrice([System.Runtime.InteropServices.InAttribute] decimal itemPrice = 0m, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
-            if (_set)
+            if (useDefault)
             {
                 itemPrice = this._itemPrice;
             }
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                 }
 
                 this.itemPriceChainStack.Push(0);
-                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeItemPrice(this, itemPrice, _set);
+                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeItemPrice(this, itemPrice, useDefault);
             }
             finally
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal ItemPriceCore([System.Runtime.InteropServices.InAttribute] decimal itemPrice, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public decimal ItemPriceCore([System.Runtime.InteropServices.InAttribute] decimal itemPrice, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             decimal __xppPrePostMethodResult;
@@ -142,9 +142,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
-        public virtual decimal ItemUOM([System.Runtime.InteropServices.InAttribute] decimal itemUOM = 0m, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public virtual decimal ItemUOM([System.Runtime.InteropServices.InAttribute] decimal itemUOM = 0m, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
-            if (_set)
+            if (useDefault)
             {
                 itemUOM = this._itemUOM;
             }
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                 }
 
                 this.itemUOMChainStack.Push(0);
-                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeItemUOM(this, itemUOM, _set);
+                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeItemUOM(this, itemUOM, useDefault);
             }
             finally
             {
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal ItemUOMCore([System.Runtime.InteropServices.InAttribute] decimal itemUOM, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public decimal ItemUOMCore([System.Runtime.InteropServices.InAttribute] decimal itemUOM, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             decimal __xppPrePostMethodResult;
@@ -212,9 +212,9 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
-        public virtual decimal Discount([System.Runtime.InteropServices.InAttribute] decimal discount = 0m, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public virtual decimal Discount([System.Runtime.InteropServices.InAttribute] decimal discount = 0m, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
-            if (_set)
+            if (useDefault)
             {
                 discount = this._discount;
             }
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                 }
 
                 this.discountChainStack.Push(0);
-                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeDiscount(this, discount, _set);
+                return ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.InvokeDiscount(this, discount, useDefault);
             }
             finally
             {
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal DiscountCore([System.Runtime.InteropServices.InAttribute] decimal discount, [System.Runtime.InteropServices.InAttribute] bool _set = true)
+        public decimal DiscountCore([System.Runtime.InteropServices.InAttribute] decimal discount, [System.Runtime.InteropServices.InAttribute] bool useDefault = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             decimal __xppPrePostMethodResult;
@@ -353,11 +353,10 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> DiscountTypeList = new System.Collections.Generic.List<System.Type>();
 
             [System.Diagnostics.DebuggerHidden]
-            public static decimal InvokeItemPrice(ProductPriceLookupResponseModel instance, decimal arg0, bool _set)
+            public static decimal InvokeItemPrice(ProductPriceLookupResponseModel instance, decimal arg0, bool useDefault)
             {
-                System.Collections.Generic.Stack<int> tempStack = instance.itemPriceChainStack;
-                System.Collections.Generic.Stack<int> stack = tempStack;
-                if (tempStack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemPriceList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.itemPriceChainStack;
+                if (stack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemPriceList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
                     if (i < ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemPriceList.Count)
@@ -383,15 +382,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ItemPriceCore(arg0, _set);
+                return instance.ItemPriceCore(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static decimal InvokeItemUOM(ProductPriceLookupResponseModel instance, decimal arg0, bool _set)
+            public static decimal InvokeItemUOM(ProductPriceLookupResponseModel instance, decimal arg0, bool useDefault)
             {
-                System.Collections.Generic.Stack<int> tempStack = instance.itemUOMChainStack;
-                System.Collections.Generic.Stack<int> stack = tempStack;
-                if (tempStack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemUOMList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.itemUOMChainStack;
+                if (stack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemUOMList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
                     if (i < ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.ItemUOMList.Count)
@@ -417,15 +415,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ItemUOMCore(arg0, _set);
+                return instance.ItemUOMCore(arg0, useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static decimal InvokeDiscount(ProductPriceLookupResponseModel instance, decimal arg0, bool _set)
+            public static decimal InvokeDiscount(ProductPriceLookupResponseModel instance, decimal arg0, bool useDefault)
             {
-                System.Collections.Generic.Stack<int> tempStack = instance.discountChainStack;
-                System.Collections.Generic.Stack<int> stack = tempStack;
-                if (tempStack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.DiscountList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.discountChainStack;
+                if (stack != null && ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.DiscountList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
                     if (i < ProductPriceLookupResponseModel.ProductPriceLookupResponseModelCoCHelper.DiscountList.Count)
@@ -451,7 +448,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.DiscountCore(arg0, _set);
+                return instance.DiscountCore(arg0, useDefault);
             }
         }
     }
