@@ -137,10 +137,9 @@ namespace Dynamics.AX.Application
             public static string __x_invoke_Code(CustomerLookupResponseModel instance, string arg0, bool a1)
             {
                 Stack<int> __f_index_r = instance.__f_index_Code;
-                var __saved_index = __f_index_r;
-                if (__f_index_r != null && CodeList != null && __saved_index.Count != 0)
+                if (__f_index_r != null && CodeList != null && __f_index_r.Count != 0)
                 {
-                    int __f_index = __saved_index.Peek();
+                    int __f_index = __f_index_r.Peek();
                     if (__f_index < CodeList.Count)
                     {
                         while (__f_index < CodeTypeList.Count
@@ -151,12 +150,12 @@ namespace Dynamics.AX.Application
                         if (__f_index < CodeList.Count)
                         {
                             CodeDelegate __h_list_r = CodeList[__f_index];
-                            __saved_index.Pop();
-                            __saved_index.Push(__f_index + 1);
+                            __f_index_r.Pop();
+                            __f_index_r.Push(__f_index + 1);
                             return __h_list_r(instance, arg0);
                         }
-                        __saved_index.Pop();
-                        __saved_index.Push(__f_index);
+                        __f_index_r.Pop();
+                        __f_index_r.Push(__f_index);
                     }
                 }
                 return instance.__m_Code(arg0, a1);
@@ -168,10 +167,9 @@ namespace Dynamics.AX.Application
             public static string __x_invoke_Description(CustomerLookupResponseModel instance, string arg0, bool a1)
             {
                 Stack<int> __f_index_r = instance.__f_index_Description;
-                var __saved_index = __f_index_r;
-                if (__f_index_r != null && DescriptionList != null && __saved_index.Count != 0)
+                if (__f_index_r != null && DescriptionList != null && __f_index_r.Count != 0)
                 {
-                    int __f_index = __saved_index.Peek();
+                    int __f_index = __f_index_r.Peek();
                     if (__f_index < DescriptionList.Count)
                     {
                         while (__f_index < DescriptionTypeList.Count
@@ -182,12 +180,12 @@ namespace Dynamics.AX.Application
                         if (__f_index < DescriptionList.Count)
                         {
                             DescriptionDelegate __h_list_r = DescriptionList[__f_index];
-                            __saved_index.Pop();
-                            __saved_index.Push(__f_index + 1);
+                            __f_index_r.Pop();
+                            __f_index_r.Push(__f_index + 1);
                             return __h_list_r(instance, arg0);
                         }
-                        __saved_index.Pop();
-                        __saved_index.Push(__f_index);
+                        __f_index_r.Pop();
+                        __f_index_r.Push(__f_index);
                     }
                 }
                 return instance.__m_Description(arg0, a1);

@@ -119,13 +119,12 @@ namespace Dynamics.AX.Application
             public static void __Action_Coc_Main(Startup instance, Args arg0)
             {
                 Stack<int> __k_startup_CoC_Main = Dynamics.AX.Application.Startup.__k_mainCoC;
-                Stack<int> @this = __k_startup_CoC_Main;
                 if (__k_startup_CoC_Main != null &&
                     MainList != null &&
-                    @this.Count != 0)
+                    __k_startup_CoC_Main.Count != 0)
                 {
-                    int index = @this.Peek();
-                    if (index < MainList.Count) { @this.Pop(); @this.Push(index + 1); MainList[index](arg0); return; }
+                    int index = __k_startup_CoC_Main.Peek();
+                    if (index < MainList.Count) { __k_startup_CoC_Main.Pop(); __k_startup_CoC_Main.Push(index + 1); MainList[index](arg0); return; }
                 }
                 Startup.__Action_Original_Main(arg0);
             }
